@@ -1,0 +1,665 @@
+using EvdaTra.CallCenter.GUI.WinApp.WSCCMap;
+using EvdaTra.CallCenter.GUI.WinApp.WSEMSConnect;
+using EvdaTra.CallCenter.GUI.WinApp.WSFormInsertion;
+using EvdaTra.CallCenter.GUI.WinApp.WSDownloadFile;
+using System;
+using System.Data;
+using System.IO;
+using System.Net.Sockets;
+
+namespace EvdaTra.CallCenter.GUI.WinApp
+{
+    partial class GlobalUtil
+    {
+        public struct SystemTime
+        {
+            public ushort Year;
+            public ushort Month;
+            public ushort DayOfWeek;
+            public ushort Day;
+            public ushort Hour;
+            public ushort Minute;
+            public ushort Second;
+            public ushort Millisecond;
+        };
+
+
+        /// <summary>
+        /// Builds a numbered, newline-separated list of required fields that are still empty for an
+        /// event, its active services, their dispatches and their patients. An empty return means
+        /// nothing is missing. Each label is counted once per empty field, so one event can add
+        /// many lines.
+        /// </summary>
+        public string checkValidFormValue(string EVENT_ID)
+        {
+            string eRet = "";
+            int iCount = 0;
+
+            ObjEvent event1 = new ObjEvent(EVENT_ID);
+            // A field counts as missing only when it equals the empty string. SelectEventData
+            // fills fields with ToString(), which turns a DBNull column into "", so null columns
+            // are reported too.
+            if (event1.CallDate == "") eRet += Convert.ToString(iCount += 1) + ". เหตุ \"วันเวลารับแจ้ง\"\n";
+            if (event1.CallChannelCode == "") eRet += Convert.ToString(iCount += 1) + ". เหตุ \"ช่องทางการแจ้ง\"\n";
+            if (event1.CBDMainCode == "") eRet += Convert.ToString(iCount += 1) + ". เหตุ \"อาการนำสำคัญ\"\n";
+            if (event1.IDCCode == "") eRet += Convert.ToString(iCount += 1) + ". เหตุ \"รหัส IDC\"\n";
+            if (event1.ChangWatCode == "") eRet += Convert.ToString(iCount += 1) + ". เหตุ \"จังหวัด\"\n";
+
+            // A failure inside one service, dispatch or patient is swallowed by its catch. That
+            // record's remaining checks are skipped, but the scan continues with the next record.
+            DataSet dsService = RetrieveServiceList(EVENT_ID);
+            int iServiceCount = dsService.Tables["Result"].Rows.Count;
+            int iService = 0;
+            while (iService < iServiceCount)
+            {
+                try
+                {
+                    string SERVICE_ID = dsService.Tables["Result"].Rows[iService]["SERVICE_ID"].ToString();
+                    ObjService service = new ObjService(EVENT_ID, SERVICE_ID);
+
+                    #region dispatch
+                    DataSet dsDispatch = RetrieveDispatchList(SERVICE_ID);
+                    int iDispatchCount = dsDispatch.Tables["Result"].Rows.Count;
+                    int iDispatch = 0;
+                    while (iDispatch < iDispatchCount)
+                    {
+                        try
+                        {
+                            string DISPATCH_ID = dsDispatch.Tables["Result"].Rows[iDispatch]["DISPATCH_ID"].ToString();
+
+                            ObjDispatch dispatch = new ObjDispatch(SERVICE_ID, DISPATCH_ID);
+                            // The crew-type group is missing only when all six sub-fields are
+                            // empty. Any one filled value satisfies it.
+                            if (dispatch.A5_3_1 == "" && dispatch.A5_3_2 == "" && dispatch.A5_3_3 == "" && dispatch.A5_3_4 == "" && dispatch.A5_3_5 == "" && dispatch.A5_3_6 == "") eRet += Convert.ToString(iCount += 1) + ". ปฏิบัติการ " + DisplayNumber(dispatch.DispatchID) + " \"ประเภทชุด\"\n";
+                            if (dispatch.A5_1_6 == "") eRet += Convert.ToString(iCount += 1) + ". ปฏิบัติการ " + DisplayNumber(dispatch.DispatchID) + " \"ชื่อหน่วย\"\n";
+                            if (dispatch.A5_1_1 == "") eRet += Convert.ToString(iCount += 1) + ". ปฏิบัติการ " + DisplayNumber(dispatch.DispatchID) + " \"ชื่อชุด\"\n";
+                            if (dispatch.RC_CODE == "") eRet += Convert.ToString(iCount += 1) + ". ปฏิบัติการ " + DisplayNumber(dispatch.DispatchID) + " \"รหัส RC\"\n";
+                            // Treatment is reported only when all seven sub-fields are empty.
+                            if (dispatch.A6_1_1 == "" && dispatch.A6_1_2 == "" && dispatch.A6_1_3 == "" && dispatch.A6_1_4 == "" && dispatch.A6_1_5 == "" && dispatch.A6_1_6 == "" && dispatch.A6_1_7 == "") eRet += Convert.ToString(iCount += 1) + ". ปฏิบัติการ " + DisplayNumber(dispatch.DispatchID) + " \"การรักษา\"\n";
+
+                            if (dispatch.A2_1_2 == "") eRet += Convert.ToString(iCount += 1) + ". ปฏิบัติการ " + DisplayNumber(dispatch.DispatchID) + " \"เวลาออกคำสั่ง\"\n";
+                            if (dispatch.A2_1_3 == "") eRet += Convert.ToString(iCount += 1) + ". ปฏิบัติการ " + DisplayNumber(dispatch.DispatchID) + " \"เวลาออกจากฐาน\"\n";
+                            if (dispatch.A2_1_4 == "") eRet += Convert.ToString(iCount += 1) + ". ปฏิบัติการ " + DisplayNumber(dispatch.DispatchID) + " \"เวลาถึงที่เกิดเหตุ\"\n";
+                            if (dispatch.A2_1_5 == "") eRet += Convert.ToString(iCount += 1) + ". ปฏิบัติการ " + DisplayNumber(dispatch.DispatchID) + " \"เวลาเริ่มนำส่ง\"\n";
+                            if (dispatch.A2_1_6 == "") eRet += Convert.ToString(iCount += 1) + ". ปฏิบัติการ " + DisplayNumber(dispatch.DispatchID) + " \"เวลาถึง รพ.\"\n";
+                            if (dispatch.A2_1_7 == "") eRet += Convert.ToString(iCount += 1) + ". ปฏิบัติการ " + DisplayNumber(dispatch.DispatchID) + " \"เวลากลับถึงฐาน\"\n";
+
+                            if (dispatch.A2_3_1 == "") eRet += Convert.ToString(iCount += 1) + ". ปฏิบัติการ " + DisplayNumber(dispatch.DispatchID) + " \"เลขกิโลออกจากฐาน\"\n";
+                            if (dispatch.A2_3_2 == "") eRet += Convert.ToString(iCount += 1) + ". ปฏิบัติการ " + DisplayNumber(dispatch.DispatchID) + " \"เลขกิโลถึงที่เกิดเหตุ\"\n";
+                            if (dispatch.A2_3_3 == "") eRet += Convert.ToString(iCount += 1) + ". ปฏิบัติการ " + DisplayNumber(dispatch.DispatchID) + " \"เลขกิโลนำส่ง รพ.\"\n";
+                            if (dispatch.A2_3_4 == "") eRet += Convert.ToString(iCount += 1) + ". ปฏิบัติการ " + DisplayNumber(dispatch.DispatchID) + " \"เลขกิโลกลับถึงฐาน\"\n";
+                        }
+                        catch (Exception)
+                        {
+                        }
+                        iDispatch += 1;
+                    }
+                    #endregion
+
+
+                    #region patient
+                    DataSet dsPatient = RetrievePatientList(SERVICE_ID);
+                    int iPatientCount = dsPatient.Tables["Result"].Rows.Count;
+                    int iPatient = 0;
+                    while (iPatient < iPatientCount)
+                    {
+                        try
+                        {
+                            string PATIENT_ID = dsPatient.Tables["Result"].Rows[iPatient]["PATIENT_ID"].ToString();
+
+                            ObjPatient patient = new ObjPatient(SERVICE_ID, PATIENT_ID);
+                            if (patient.PATIENT_NAME == "") eRet += Convert.ToString(iCount += 1) + ". ผู้ป่วย P" + DisplayNumber(patient.PatientID) + " \"ชื่อผู้ป่วย\"\n";
+                            if (patient.A7_1_4 == "") eRet += Convert.ToString(iCount += 1) + ". ผู้ป่วย P" + DisplayNumber(patient.PatientID) + " \"โรงพยาบาลนำส่ง\"\n";
+                            if (patient.A7_1_3 == "") eRet += Convert.ToString(iCount += 1) + ". ผู้ป่วย P" + DisplayNumber(patient.PatientID) + " \"หมายเลข HN\"\n";
+                            // This repeats the patient-name check on the first line of the block.
+                            // An empty name therefore adds two numbered lines and counts twice in
+                            // iCount.
+                            if (patient.PATIENT_NAME == "") eRet += Convert.ToString(iCount += 1) + ". ผู้ป่วย P" + DisplayNumber(patient.PatientID) + " \"ชื่อผู้ป่วย\"\n";
+                            // Vehicle registration is checked only when the event's CBD main code
+                            // maps to "25" through getIDFromDetail. In that case, any one of the
+                            // three parts being empty is enough to report it.
+                            if ((patient.A9_1_1 == "" || patient.A9_1_2 == "" || patient.A9_1_3 == "") && getIDFromDetail(event1.CBDMainCode) == "25") eRet += Convert.ToString(iCount += 1) + ". ผู้ป่วย P" + DisplayNumber(patient.PatientID) + " \"ทะเบียนรถ\"\n";
+                        }
+                        catch (Exception)
+                        {
+                        }
+                        iPatient += 1;
+                    }
+                    #endregion
+                }
+                catch (Exception)
+                {
+                }
+                iService += 1;
+            }
+
+            // Caps the message at 10 numbered lines. With 14 missing fields, lines 1 to 10 are
+            // kept and a final line reports the total of 14.
+            int iNotMore = 10;
+            if (iCount > iNotMore)
+            {
+                // The split runs on the built string, and every entry ends in '\n', so the array
+                // holds iCount lines plus one trailing empty entry. With iCount > 10, indexes 0 to
+                // 9 always exist.
+                string[] data = eRet.Split('\n');
+                eRet = "";
+                for (int iData = 0; iData < iNotMore; iData++)
+                {
+                    eRet += data[iData].ToString() + "\n";
+                }
+                eRet += "และอื่นๆ รวม " + Convert.ToString(iCount) + "รายการ\n";
+            }
+            return eRet;
+        }
+
+        /// <summary>
+        /// Reopens a sent-complete event. Each listed dispatch is set to STATUS "1" first, then its
+        /// service, then the event itself. A failure on one dispatch or service is ignored, and the
+        /// event is still set to "1" at the end.
+        /// </summary>
+        public void restoreEventSendComplete(string EVENT_ID)
+        {
+            ObjEvent event1 = new ObjEvent(EVENT_ID);
+
+            DataSet dsService = RetrieveServiceSendCompleteList(EVENT_ID);
+            int iServiceCount = dsService.Tables["Result"].Rows.Count;
+            int iService = 0;
+            while (iService < iServiceCount)
+            {
+                try
+                {
+                    string SERVICE_ID = dsService.Tables["Result"].Rows[iService]["SERVICE_ID"].ToString();
+                    ObjService service = new ObjService(EVENT_ID, SERVICE_ID);
+
+                    #region dispatch
+                    DataSet dsDispatch = RetrieveDispatchSendCompleteList(SERVICE_ID);
+                    int iDispatchCount = dsDispatch.Tables["Result"].Rows.Count;
+                    int iDispatch = 0;
+                    while (iDispatch < iDispatchCount)
+                    {
+                        try
+                        {
+                            string DISPATCH_ID = dsDispatch.Tables["Result"].Rows[iDispatch]["DISPATCH_ID"].ToString();
+                            ObjDispatch dispatch = new ObjDispatch(SERVICE_ID, DISPATCH_ID);
+                            dispatch.STATUS = "1";
+                            dispatch.SaveDispatchData();
+                        }
+                        catch (Exception)
+                        {
+                        }
+                        iDispatch += 1;
+                    }
+                    // The service is saved even when some of its dispatches failed to save,
+                    // because those errors are swallowed above.
+                    service.STATUS = "1";
+                    service.SaveServiceData();
+                    #endregion
+                }
+                catch (Exception)
+                {
+                }
+                iService += 1;
+            }
+            event1.STATUS = "1";
+            event1.SaveEventData();
+        }
+
+        /// <summary>
+        /// Reopens a cancelled event by setting only the event row to STATUS "1". Services and
+        /// dispatches are left unchanged.
+        /// </summary>
+        public void restoreEventCancel(string EVENT_ID)
+        {
+            ObjEvent event1 = new ObjEvent(EVENT_ID);
+            event1.STATUS = "1";
+            event1.SaveEventData();
+        }
+
+
+        #region TOOLS
+        /// <summary>
+        /// Returns 0 for any input Convert.ToInt32 rejects, such as non-numeric or out-of-range
+        /// text. Convert.ToInt32 also returns 0 for null. A real "0" cannot be told apart from bad
+        /// input.
+        /// </summary>
+        public int strToInt32(string strNumber)
+        {
+            int iRet = 0;
+
+            try
+            {
+                iRet = Convert.ToInt32(strNumber);
+            }
+            catch (Exception) { }
+
+            return iRet;
+        }
+
+        /// <summary>
+        /// strSrc is used as a search pattern, so wildcards such as "*" and "?" match more than one
+        /// file. Directory.GetFiles throws if dbLocal does not exist.
+        /// </summary>
+        public bool hasFile(string strSrc)
+        {
+            bool boolRet = false;
+            string[] files = Directory.GetFiles(dbLocal, strSrc);
+
+            if (files.Length == 0)
+            {
+                boolRet = false;
+            }
+            else
+            {
+                boolRet = true;
+            }
+
+            return boolRet;
+        }
+
+        /// <summary>
+        /// The destination is overwritten if it exists. Any copy error, such as a missing source or
+        /// a locked file, is silently ignored.
+        /// </summary>
+        public void copyDBFile(string strSrc, string strDest)
+        {
+            try
+            {
+                File.Copy(dbLocal + "\\" + strSrc, dbLocal + "\\" + strDest, true);
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        /// <summary>
+        /// Errors are swallowed. File.Delete does not throw when the file is absent.
+        /// </summary>
+        public void deleteDBFile(string fileName)
+        {
+            try
+            {
+                File.Delete(dbLocal + "\\" + fileName);
+            }
+            catch (Exception)
+            {
+            }
+        }
+        #endregion
+
+    }
+
+    /// <summary>
+    /// One incident row in TB_ITEMS_FORM_EVENT. Every string field starts as "" rather than null,
+    /// so the empty checks in checkValidFormValue hold for fields that were never loaded.
+    /// </summary>
+    class ObjEvent
+    {
+        GlobalUtil _globalUtil = new GlobalUtil(GlobalAccess.dbFileName);
+        AccessDB _accDB = new AccessDB(GlobalAccess.dbFileName);
+
+        #region private field
+
+        private string _eventID = "";
+        private string _zoneID = "";
+        private string _cbdMainCode = "";
+        private string _idcCode = "";
+        private string _changWatCode = "";
+        private string _amphurCode = "";
+        private string _tambolCode = "";
+        private string _addressID = "";    // Not Save
+        private string _addressOther = "";
+        private string _Lat = "";
+        private string _Lng = "";
+        private string _callChannelCode = "";
+        private string _callDate = "";
+        private string _startFormDate = "";
+        private string _callName = "";
+        private string _callNumber = "";
+        private string _STATUS = "";
+        private string _AUTHORITY_CODE = "";
+        private string _A3_1_1_DETAIL = "";
+        private string _DISPATCH_MEMO = "";
+        private string _USEDBY = "";
+        private string _WS_REQ_ID = "";
+
+        private DataSet _dsService;
+
+        #endregion Private Field
+
+        #region Public Property
+
+        public string EventID
+        {
+            get { return _eventID; }
+            set { _eventID = value; }
+        }
+
+        public string ZoneID
+        {
+            get { return _zoneID; }
+            set { _zoneID = value; }
+        }
+
+        public string CBDMainCode
+        {
+            get { return _cbdMainCode; }
+            set { _cbdMainCode = value; }
+        }
+
+        public string IDCCode
+        {
+            get { return _idcCode; }
+            set { _idcCode = value; }
+        }
+
+        public string ChangWatCode
+        {
+            get { return _changWatCode; }
+            set { _changWatCode = value; }
+        }
+
+        public string AmphurCode
+        {
+            get { return _amphurCode; }
+            set { _amphurCode = value; }
+        }
+
+        public string TambolCode
+        {
+            get { return _tambolCode; }
+            set { _tambolCode = value; }
+        }
+
+        public string AddressID
+        {
+            get { return _addressID; }
+            set { _addressID = value; }
+        }
+
+        public string AddressOther
+        {
+            get { return _addressOther; }
+            set { _addressOther = value; }
+        }
+
+        public string Lat
+        {
+            get { return _Lat; }
+            set { _Lat = value; }
+        }
+
+        public string Lng
+        {
+            get { return _Lng; }
+            set { _Lng = value; }
+        }
+
+        public string CallChannelCode
+        {
+            get { return _callChannelCode; }
+            set { _callChannelCode = value; }
+        }
+
+        public string CallDate
+        {
+            get { return _callDate; }
+            set { _callDate = value; }
+        }
+
+        public string StartFormDate
+        {
+            get { return _startFormDate; }
+            set { _startFormDate = value; }
+        }
+
+        public string CallName
+        {
+            get { return _callName; }
+            set { _callName = value; }
+        }
+
+        public string CallNumber
+        {
+            get { return _callNumber; }
+            set { _callNumber = value; }
+        }
+
+        public DataSet DSService
+        {
+            get { return _dsService; }
+            set { _dsService = value; }
+        }
+
+        public string STATUS
+        {
+            get { return _STATUS; }
+            set { _STATUS = value; }
+        }
+
+        public string AUTHORITY_CODE
+        {
+            get { return _AUTHORITY_CODE; }
+            set { _AUTHORITY_CODE = value; }
+        }
+
+        public string A3_1_1_DETAIL
+        {
+            get { return _A3_1_1_DETAIL; }
+            set { _A3_1_1_DETAIL = value; }
+        }
+
+        public string DISPATCH_MEMO
+        {
+            get { return _DISPATCH_MEMO; }
+            set { _DISPATCH_MEMO = value; }
+        }
+
+        public string USEDBY
+        {
+            get { return _USEDBY; }
+            set { _USEDBY = value; }
+        }
+
+        public string WS_REQ_ID
+        {
+            get { return _WS_REQ_ID; }
+            set { _WS_REQ_ID = value; }
+        }
+        #endregion
+
+        #region Public Function
+
+        /// <summary>
+        /// Creates a new event. It takes a fresh id, inserts the row, then reads it back so the
+        /// fields reflect the stored, formatted values.
+        /// </summary>
+        public ObjEvent()
+        {
+            _eventID = _globalUtil.reqNewEventID();
+            InsertNewEvent();
+            SelectEventData();
+        }
+
+        /// <summary>
+        /// Loads an existing event. SelectEventData does not return until the row can be read.
+        /// </summary>
+        public ObjEvent(string eventID)
+        {
+            _eventID = eventID;
+            SelectEventData();
+        }
+
+        #endregion Public Function
+
+        #region Private Function
+        /// <summary>
+        /// Doubles single quotes so the value fits inside a quoted SQL literal, for example O'Neil
+        /// becomes O''Neil. A null value becomes "".
+        /// </summary>
+        private static string SqlText(string value)
+        {
+            return value == null ? "" : value.Replace("'", "''");
+        }
+
+        private void SelectEventService()
+        {
+            // Only services with STATUS '1' are listed.
+            string myQuery = "SELECT SERVICE_ID,STATUS FROM TB_ITEMS_FORM_SERVICE WHERE EVENT_ID = '" + SqlText(_eventID) + "' AND STATUS = '1'";
+            DSService = _accDB.reqDBQuery(myQuery);
+        }
+
+        private void InsertNewEvent()
+        {
+            string sSQL;
+            string sCurrDateTime = _globalUtil.CurrDateTime();
+            string sChangWatCode = "";
+
+            #region get currpid
+            string sCurrPID = _globalUtil.RetrieveCFGData("CURR_PID");
+            // When the current provider id is "02", CHANGWAT_CODE is stored as "". Any other id is
+            // mapped to a province code.
+            if (sCurrPID != "02")
+            {
+                sChangWatCode = _globalUtil.RetrieveCATMProvince(sCurrPID);
+            }
+            #endregion
+
+            #region get auth_code
+            ObjConfig cfg = new ObjConfig();
+            string authCode = cfg.USER_ID;
+            #endregion
+            string userOnServer = _globalUtil.RetrieveCFGData("USER_ID");
+
+            // Lat, Lng and WS_REQ_ID are still at their defaults when this runs from the
+            // parameterless constructor, so the new row stores "" for them.
+            sSQL = "INSERT INTO [TB_ITEMS_FORM_EVENT] ([EVENT_ID],[CHANGWAT_CODE],[CALL_DATE],[START_FORM_DATE],[STATUS],[AUTHORITY_CODE],[USEDBY],[LAT],[LNG],[WS_REQ_ID]) VALUES ('"
+                + SqlText(_eventID) + "','"
+                + SqlText(sChangWatCode) + "','"
+                + SqlText(sCurrDateTime) + "','"
+                + SqlText(sCurrDateTime) + "','1','"
+                + SqlText(authCode) + "','"
+                + SqlText(userOnServer) + "','"
+                + SqlText(Lat) + "','"
+                + SqlText(Lng) + "','"
+                + SqlText(WS_REQ_ID) + "')";
+
+            _accDB.sendDBCommand(sSQL);
+        }
+
+        /// <summary>
+        /// Retries until the query and row read both succeed. If no row matches _eventID, Rows[0]
+        /// throws every time and this loop never ends.
+        /// </summary>
+        private void SelectEventData()
+        {
+            bool boolRetry = false;
+
+            while (!boolRetry)
+            {
+                try
+                {
+                    string myQuery = "";
+                    myQuery = "SELECT ";
+                    myQuery += " ID,";
+                    myQuery += " EVENT_ID,";
+                    // The format() call gives CallDate and StartFormDate a fixed "YYYY-MM-DD
+                    // HH:NN:SS" shape, for example 2020-01-05 14:03:09. UpdateEventData writes
+                    // these strings back unchanged.
+                    myQuery += " format(START_FORM_DATE,'YYYY-MM-DD HH:NN:SS') as START_DATE_TIME,";
+                    myQuery += " format(CALL_DATE,'YYYY-MM-DD HH:NN:SS') as CALL_DATE_TIME,";
+                    myQuery += " CALL_CHANNEL_CODE,";
+                    myQuery += " CALL_NAME,";
+                    myQuery += " CALL_NUMBER,";
+                    myQuery += " CBD_MAIN_CODE,";
+                    myQuery += " IDC_CODE,";
+                    myQuery += " CHANGWAT_CODE,";
+                    myQuery += " AMPHUR_CODE,";
+                    myQuery += " TAMBOL_CODE,";
+                    myQuery += " ADDRESS_OTHER,";
+                    myQuery += " STATUS,";
+                    myQuery += " AUTHORITY_CODE,";
+                    myQuery += " A3_1_1_DETAIL,";
+                    myQuery += " DISPATCH_MEMO,";
+                    myQuery += " LAT,";
+                    myQuery += " LNG,";
+                    myQuery += " WS_REQ_ID";
+                    myQuery += " FROM TB_ITEMS_FORM_EVENT ";
+                    myQuery += " WHERE EVENT_ID = '" + SqlText(_eventID) + "'";
+
+                    DataSet dsEVENT = _accDB.reqDBQuery(myQuery);
+                    _eventID = dsEVENT.Tables["Result"].Rows[0]["EVENT_ID"].ToString();
+                    _startFormDate = dsEVENT.Tables["Result"].Rows[0]["START_DATE_TIME"].ToString();
+                    _callDate = dsEVENT.Tables["Result"].Rows[0]["CALL_DATE_TIME"].ToString();
+                    _callChannelCode = dsEVENT.Tables["Result"].Rows[0]["CALL_CHANNEL_CODE"].ToString();
+                    _callName = dsEVENT.Tables["Result"].Rows[0]["CALL_NAME"].ToString();
+                    _callNumber = dsEVENT.Tables["Result"].Rows[0]["CALL_NUMBER"].ToString();
+                    _cbdMainCode = dsEVENT.Tables["Result"].Rows[0]["CBD_MAIN_CODE"].ToString();
+                    _idcCode = dsEVENT.Tables["Result"].Rows[0]["IDC_CODE"].ToString();
+                    _changWatCode = dsEVENT.Tables["Result"].Rows[0]["CHANGWAT_CODE"].ToString();
+                    _amphurCode = dsEVENT.Tables["Result"].Rows[0]["AMPHUR_CODE"].ToString();
+                    _tambolCode = dsEVENT.Tables["Result"].Rows[0]["TAMBOL_CODE"].ToString();
+                    _addressOther = dsEVENT.Tables["Result"].Rows[0]["ADDRESS_OTHER"].ToString();
+                    _STATUS = dsEVENT.Tables["Result"].Rows[0]["STATUS"].ToString();
+                    _AUTHORITY_CODE = dsEVENT.Tables["Result"].Rows[0]["AUTHORITY_CODE"].ToString();
+                    _A3_1_1_DETAIL = dsEVENT.Tables["Result"].Rows[0]["A3_1_1_DETAIL"].ToString();
+                    _DISPATCH_MEMO = dsEVENT.Tables["Result"].Rows[0]["DISPATCH_MEMO"].ToString();
+                    _Lat = dsEVENT.Tables["Result"].Rows[0]["LAT"].ToString();
+                    _Lng = dsEVENT.Tables["Result"].Rows[0]["LNG"].ToString();
+                    _WS_REQ_ID = dsEVENT.Tables["Result"].Rows[0]["WS_REQ_ID"].ToString();
+                    boolRetry = true;
+                }
+                catch (Exception) { }
+            }
+        }
+
+        /// <summary>
+        /// Writes every field back, so values another process changed after the last load are
+        /// overwritten. EVENT_ID is both set and used as the key, which leaves the key unchanged.
+        /// </summary>
+        private void UpdateEventData()
+        {
+            string sSQL = "";
+            sSQL += "UPDATE [TB_ITEMS_FORM_EVENT] SET";
+            sSQL += " [EVENT_ID] = '" + SqlText(_eventID) + "',";
+            sSQL += " [CBD_MAIN_CODE] = '" + SqlText(_cbdMainCode) + "',";
+            sSQL += " [IDC_CODE] = '" + SqlText(_idcCode) + "',";
+            sSQL += " [CHANGWAT_CODE] = '" + SqlText(_changWatCode) + "',";
+            sSQL += " [AMPHUR_CODE] = '" + SqlText(_amphurCode) + "',";
+            sSQL += " [TAMBOL_CODE] = '" + SqlText(_tambolCode) + "',";
+            sSQL += " [ADDRESS_OTHER] = '" + SqlText(_addressOther) + "',";
+            sSQL += " [CALL_CHANNEL_CODE] = '" + SqlText(_callChannelCode) + "',";
+            sSQL += " [CALL_DATE] = '" + SqlText(_callDate) + "',";
+            sSQL += " [START_FORM_DATE] = '" + SqlText(_startFormDate) + "',";
+            sSQL += " [CALL_NAME] = '" + SqlText(_callName) + "',";
+            sSQL += " [CALL_NUMBER] = '" + SqlText(_callNumber) + "',";
+            sSQL += " [STATUS] = '" + SqlText(_STATUS) + "',";
+            sSQL += " [AUTHORITY_CODE] = '" + SqlText(_AUTHORITY_CODE) + "',";
+            sSQL += " [A3_1_1_DETAIL] = '" + SqlText(_A3_1_1_DETAIL) + "',";
+            sSQL += " [DISPATCH_MEMO] = '" + SqlText(_DISPATCH_MEMO) + "',";
+            sSQL += " [LAT] = '" + SqlText(_Lat) + "',";
+            sSQL += " [LNG] = '" + SqlText(_Lng) + "',";
+            sSQL += " [WS_REQ_ID] = '" + SqlText(_WS_REQ_ID) + "'";
+            sSQL += " WHERE [EVENT_ID] = '" + SqlText(_eventID) + "'";
+
+            _accDB.sendDBCommand(sSQL);
+        }
+        #endregion Private Function
+
+        #region Public Function
+        public void LoadEventData()
+        {
+            SelectEventData();
+        }
+
+        public void SaveEventData()
+        {
+            UpdateEventData();
+        }
+
+        public void LoadEventService()
+        {
+            SelectEventService();
+        }
+        #endregion Public Function
+    }
+}
