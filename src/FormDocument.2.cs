@@ -12,7 +12,6 @@ using DockDotNET;
 using DemoTree;
 using System.Media;
 
-using CallCenterWService;
 using System.Drawing.Imaging;
 
 namespace EvdaTra.CallCenter.GUI.WinApp

@@ -1,9 +1,6 @@
 using System;
 using System.Collections;
-using Sipek.CallCenter;
 using System.Windows.Forms;
-using DotNetTree;
-using Controls.CallCenter;
 
 namespace EvdaTra.CallCenter.GUI.WinApp
 {

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using System.ComponentModel;
 using DockDotNET;
-using SipekSdk;
 using System.Collections;
 using System.Data.SqlClient;
 using DemoTree;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using SipekSdk;
 using System.Data;
 
 namespace EvdaTra.CallCenter.GUI.WinApp

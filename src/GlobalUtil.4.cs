@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using System.Globalization;
 using System.Web.Services;
 
-using EvdaTra.CallCenter.GUI.WinApp.GIS;
 
 namespace EvdaTra.CallCenter.GUI.WinApp
 {

@@ -2,14 +2,9 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 
-using SipekDB;
-using Sytazo.Utility.DataManager;
 
 using EvdaTra.CallCenter.GUI.WinApp.Properties;
 
-using Sytazo.Utility.Forms;
-using Sytazo.Utility;
-using Sytazo.Utility.Report;
 
 
 
