@@ -6,15 +6,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp.WSFormInsertion {
     using System.Xml.Serialization;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5420")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="WSFormInsertionSoap", Namespace="http://tempuri.org/")]
     public partial class WSFormInsertion : System.Web.Services.Protocols.SoapHttpClientProtocol {
-
-        private System.Threading.SendOrPostCallback InsertBFormOperationCompleted;
-
-        public event InsertBFormCompletedEventHandler InsertBFormCompleted;
 
         public void InsertBFormAsync(string TRE_IDS, string OPE_IDS, string VIC_IDS, string UPLOAD_DATETIMES, string AUTHORITY_CODES, string CHECK_OUTS, string A0_1_1S, string A1_1_1S, string A1_1_2S, string A1_1_3S, 
                 string A1_1_4S, string A1_2_1S, string A1_2_2S, string A1_2_3S, string A1_2_4S, string A1_3_1S, string A1_3_2S, string A1_3_3S, string A1_3_4S, string A1_4_1S, string A1_4_2S, 

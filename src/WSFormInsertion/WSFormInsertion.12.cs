@@ -7,10 +7,6 @@ using System.ComponentModel;
 #pragma warning disable 1591
 
 namespace EvdaTra.CallCenter.GUI.WinApp.WSFormInsertion {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5420")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="WSFormInsertionSoap", Namespace="http://tempuri.org/")]
     public partial class WSFormInsertion : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/InsertBForm_03", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]

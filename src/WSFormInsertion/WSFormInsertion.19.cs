@@ -8,11 +8,6 @@ namespace EvdaTra.CallCenter.GUI.WinApp.WSFormInsertion {
     using System.ComponentModel;
     
     
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5420")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="WSFormInsertionSoap", Namespace="http://tempuri.org/")]
     public partial class WSFormInsertion : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>

@@ -8,12 +8,6 @@ namespace EvdaTra.CallCenter.GUI.WinApp.WSFormInsertion {
     public partial class WSFormInsertion : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <summary>
-        /// This holds the delegate handed to InvokeAsync for InsertFRForm_02. It stays null until
-        /// the first async call, and that call creates it.
-        /// </summary>
-        private System.Threading.SendOrPostCallback InsertFRForm_02OperationCompleted;
-        
-        /// <summary>
         /// This backs the completion event. When it is null, OnInsertFRForm_02OperationCompleted
         /// discards the result, including any error.
         /// </summary>
