@@ -237,9 +237,9 @@ namespace EvdaTra.CallCenter.GUI.WinApp.WSFormInsertion {
         /// call.
         /// </summary>
         private void OnInsertBForm_03OperationCompleted(object arg) {
-            // When ae is null, nothing is raised. The outcome of the call, including any Error set
+            // When InsertBForm_03Completed is null, nothing is raised. The outcome of the call, including any Error set
             // on the completion arguments, then goes unreported to the rest of the application.
-            if ((this.ae != null)) {
+            if ((this.InsertBForm_03Completed != null)) {
                 // The cast holds because the base class always passes an InvokeCompletedEventArgs
                 // to the callback supplied to InvokeAsync.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
@@ -247,7 +247,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp.WSFormInsertion {
                 // caller's UserState. This keeps the receiver able to check for failure or
                 // cancellation before reading any result, and to match the completion to the
                 // userState it supplied.
-                this.ae(this, new InsertBForm_03CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InsertBForm_03Completed(this, new InsertBForm_03CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

@@ -6,14 +6,14 @@ namespace EvdaTra.CallCenter.GUI.WinApp.WSFormInsertion {
         /// instead of being ignored.
         /// </summary>
         private void OnInsertAFormOperationCompleted(object arg) {
-            // When af is null the completion is dropped without notice: the call still ran on the
+            // When InsertAFormCompleted is null the completion is dropped without notice: the call still ran on the
             // service, but no result, error or cancellation reaches the caller.
-            if ((this.af != null)) {
+            if ((this.InsertAFormCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are handed on unchanged. A failed or
                 // cancelled call arrives here too, so whoever handles it must check Error and
                 // Cancelled before trusting Results.
-                this.af(this, new InsertAFormCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InsertAFormCompleted(this, new InsertAFormCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -213,9 +213,9 @@ namespace EvdaTra.CallCenter.GUI.WinApp.WSFormInsertion {
         }
         
         private void OnInsertDispatchForm_02OperationCompleted(object arg) {
-            if ((this.p != null)) {
+            if ((this.InsertDispatchForm_02Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.p(this, new InsertDispatchForm_02CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InsertDispatchForm_02Completed(this, new InsertDispatchForm_02CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

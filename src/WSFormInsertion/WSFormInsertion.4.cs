@@ -362,7 +362,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp.WSFormInsertion {
 
         /// <summary>
         /// This overload starts the background send. The caller gets the outcome only through the
-        /// completion handler t, never from a return value.
+        /// InsertDispatchForm_05Completed event, never from a return value.
         /// </summary>
         public void InsertDispatchForm_05Async(string tre_ids,
                 string ope_ids,
@@ -605,10 +605,10 @@ namespace EvdaTra.CallCenter.GUI.WinApp.WSFormInsertion {
         /// controls directly.
         /// </summary>
         private void OnInsertDispatchForm_05OperationCompleted(object arg) {
-            // Completion is delivered only through the handler field t; when no handler is
+            // Completion is delivered only through the InsertDispatchForm_05Completed event; when no handler is
             // attached the result, any error and the cancellation flag are all dropped, so a
-            // failed background send goes unnoticed. The field name is used as it stands.
-            if ((this.t != null)) {
+            // failed background send goes unnoticed.
+            if ((this.InsertDispatchForm_05Completed != null)) {
                 // InvokeAsync hands back an InvokeCompletedEventArgs through the callback, so this
                 // cast holds as long as this method is only reached through the
                 // InsertDispatchForm_05OperationCompleted delegate.
@@ -616,7 +616,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp.WSFormInsertion {
                 // Results, Error, Cancelled and UserState are passed on unchanged. Results is only
                 // meaningful when Error is null and Cancelled is false, so a handler has to check
                 // those two before it reads the returned integer.
-                this.t(this, new InsertDispatchForm_05CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InsertDispatchForm_05Completed(this, new InsertDispatchForm_05CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -131,16 +131,16 @@ namespace EvdaTra.CallCenter.GUI.WinApp.WSFormInsertion {
         /// converts the generic invoke result into the typed completed-event arguments.
         /// </summary>
         private void OnInsertEventOperationCompleted(object arg) {
-            // If no handler is attached to u, the result, including any error, is dropped without
+            // If no handler is attached to InsertEventCompleted, the result, including any error, is dropped without
             // being reported.
-            if ((this.u != null)) {
+            if ((this.InsertEventCompleted != null)) {
                 // The argument is always the InvokeCompletedEventArgs that the base class passes
                 // to the callback, so this cast holds for every call started through InvokeAsync
                 // above.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled are passed through unchanged, so a handler must check them
                 // before reading the result; the typed args hold the raw Results array.
-                this.u(this, new InsertEventCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InsertEventCompleted(this, new InsertEventCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -388,17 +388,17 @@ namespace EvdaTra.CallCenter.GUI.WinApp.WSFormInsertion {
         }
         
         /// <summary>
-        /// Raises the v handler with the typed arguments; it does nothing when no handler is
+        /// Raises the InsertEvent_02Completed event with the typed arguments; it does nothing when no handler is
         /// attached.
         /// </summary>
         private void OnInsertEvent_02OperationCompleted(object arg) {
-            if ((this.v != null)) {
+            if ((this.InsertEvent_02Completed != null)) {
                 // The base class always supplies InvokeCompletedEventArgs here, so the cast does
                 // not fail for calls started by InsertEvent_02Async.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // A failed or cancelled call still reaches the handler, with Error or Cancelled
                 // set, so the handler must check these before reading any result.
-                this.v(this, new InsertEvent_02CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InsertEvent_02Completed(this, new InsertEvent_02CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -490,16 +490,16 @@ namespace EvdaTra.CallCenter.GUI.WinApp.WSFormInsertion {
         }
         
         /// <summary>
-        /// Completion callback for InsertACCIDENTAsync; it is a no-op when w has no subscriber.
+        /// Completion callback for InsertACCIDENTAsync; it is a no-op when InsertACCIDENTCompleted has no subscriber.
         /// </summary>
         private void OnInsertACCIDENTOperationCompleted(object arg) {
-            if ((this.w != null)) {
+            if ((this.InsertACCIDENTCompleted != null)) {
                 // The cast relies on the base class always passing InvokeCompletedEventArgs to
                 // callbacks registered through InvokeAsync.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The handler receives error, cancellation and user state unchanged and must check
                 // Error before using any returned value.
-                this.w(this, new InsertACCIDENTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InsertACCIDENTCompleted(this, new InsertACCIDENTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -115,16 +115,16 @@ namespace EvdaTra.CallCenter.GUI.WinApp.WSFormInsertion {
         /// Runs through the SendOrPostCallback that InvokeAsync was handed, so it is called with
         /// the InvokeCompletedEventArgs the base class builds; the cast relies on that and would
         /// fail if the callback were wired to anything else. Nothing is raised when no handler is
-        /// attached to x, so an unobserved background call ends silently, including one that failed
+        /// attached to InsertACCIDENT_02Completed, so an unobserved background call ends silently, including one that failed
         /// or was cancelled.
         /// </summary>
         private void OnInsertACCIDENT_02OperationCompleted(object arg) {
-            if ((this.x != null)) {
+            if ((this.InsertACCIDENT_02Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed on as they arrive. Error is
                 // not thrown here, so a handler must check Error and Cancelled before reading any
                 // result, because Results carries no value when the call failed.
-                this.x(this, new InsertACCIDENT_02CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InsertACCIDENT_02Completed(this, new InsertACCIDENT_02CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -188,7 +188,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp.WSFormInsertion {
                 this.InsertACCIDENT_AsyncOperationCompleted = new System.Threading.SendOrPostCallback(this.OnInsertACCIDENT_AsyncOperationCompleted);
             }
             // Returns at once, and the result comes back only through
-            // OnInsertACCIDENT_AsyncOperationCompleted, which raises y.
+            // OnInsertACCIDENT_AsyncOperationCompleted, which raises InsertACCIDENT_AsyncCompleted.
             this.InvokeAsync("InsertACCIDENT_Async", new object[] {
                         EVENT_IDS,
                         OperateID,
@@ -226,16 +226,16 @@ namespace EvdaTra.CallCenter.GUI.WinApp.WSFormInsertion {
         }
         
         /// <summary>
-        /// Same completion path as the InsertACCIDENT_02 one, but it raises y instead of x. The two
+        /// Same completion path as the InsertACCIDENT_02 one, but it raises InsertACCIDENT_AsyncCompleted instead of InsertACCIDENT_02Completed. The two
         /// background operations keep separate callbacks and separate handlers, so a handler on one
         /// never hears about the other.
         /// </summary>
         private void OnInsertACCIDENT_AsyncOperationCompleted(object arg) {
-            if ((this.y != null)) {
+            if ((this.InsertACCIDENT_AsyncCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled reach the handler without being thrown, so the handler has
                 // to check them before it trusts the result.
-                this.y(this, new InsertACCIDENT_AsyncCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InsertACCIDENT_AsyncCompleted(this, new InsertACCIDENT_AsyncCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

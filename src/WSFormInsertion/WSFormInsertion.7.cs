@@ -198,11 +198,11 @@ namespace EvdaTra.CallCenter.GUI.WinApp.WSFormInsertion {
         /// <summary>
         /// Runs when the asynchronous InsertFRForm call finishes. InvokeAsync posts it through the
         /// SynchronizationContext captured when the call started, so a call started on the Windows
-        /// Forms UI thread completes back on that thread. When z is null, nothing is raised, and
+        /// Forms UI thread completes back on that thread. When InsertFRFormCompleted is null, nothing is raised, and
         /// the result, any error and the cancelled flag are not reported anywhere.
         /// </summary>
         private void OnInsertFRFormOperationCompleted(object arg) {
-            if ((this.z != null)) {
+            if ((this.InsertFRFormCompleted != null)) {
                 // The cast holds because InvokeAsync always hands this callback an
                 // InvokeCompletedEventArgs. Results carries the decoded return values, and Error
                 // carries any transport or SOAP fault instead of throwing it here.
@@ -210,7 +210,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp.WSFormInsertion {
                 // Error, Cancelled and UserState are forwarded unchanged. A handler must check
                 // Error and Cancelled before reading the result, because the result is not usable
                 // when either is set.
-                this.z(this, new InsertFRFormCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InsertFRFormCompleted(this, new InsertFRFormCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

@@ -7,12 +7,6 @@ namespace EvdaTra.CallCenter.GUI.WinApp.WSFormInsertion {
 
     public partial class WSFormInsertion : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        /// <summary>
-        /// This backs the completion event. When it is null, OnInsertFRForm_02OperationCompleted
-        /// discards the result, including any error.
-        /// </summary>
-        private InsertFRForm_02CompletedEventHandler InsertFRForm_02CompletedEvent;
-
         /// <remarks/>
         public void InsertFRForm_02Async(string TRE_IDS, string OPE_IDS, string VIC_IDS, string UPLOAD_DATETIMES, string AUTHORITY_CODES, string CHECK_OUTS, string A0_1_1S, string A1_1_1S, string A1_1_1_CODES, string A1_1_2S, string A1_1_3S, string A1_2_1S, string A1_2_2S, string A1_2_3S, string A1_2_4S, string A1_3_1S, string A1_3_2S, string A1_3_3S, string A1_3_4S, string A1_4_1S, string A1_4_2S, string A1_4_3S, string A1_5_1S, string A2_1_1S, string A2_1_2S, string A2_1_3S, string A2_1_4S, string A2_1_5S, string A2_1_6S, string A2_1_7S, string A2_2_1S, string A2_2_2S, string A2_2_3S, string A2_3_1S, string A2_3_2S, string A2_3_3S, string A2_3_4S, string A2_4_1S, string A2_4_2S, string A2_4_3S, string A3_1_1S, string A3_1_2S, string A3_1_3S, string A3_1_4S, string A3_001S, string A3_002S, string A3_011S, string A3_012S, string A3_013S, string A3_014S, string A3_015S, string A3_021S, string A3_022S, string A3_023S, string A3_024S, string A3_025S, string A3_031S, string A3_032S, string A3_033S, string A3_034S, string A3_035S, string A3_036S, string A3_037S, string A3_041S, string A3_042S, string A3_043S, string A3_044S, string A3_045S, string A3_046S, string A3_047S, string A3_101S, string A3_102S, string A3_103S, string A3_104S, string A3_111S, string A3_112S, string A3_113S, string A3_121S, string A3_122S, string A3_123S, string A3_124S, string A3_131S, string A3_132S, string A3_2_1S, string A3_2_2S, string A3_2_3S, string A3_2_4S, string A3_2_5S, string A3_2_7S, string A3_3_1S, string A3_3_2S, string A3_3_3S, string A3_3_4S, string A3_3_5S, string A3_3_6S, string A3_3_7S, string A3_3_8S, string A3_4_1S, string A4_1_1S, string A4_1_2S, string A4_1_3S, string A4_1_4S, string A4_2_1S, string A4_2_2S, string A4_2_3S, string A4_2_4S, string A4_2_5S, string A4_3_1S, string A4_3_2S, string A4_3_3S, string A4_3_4S, string A4_3_5S, string A5_1_1S, string A5_1_2S, string A5_1_3S, string A5_1_4S, string A5_1_5S, string A5_2_1S, string A5_2_2S, string A5_2_3S, string A5_2_4S, string A5_2_5S, string A5_3_1S, string A5_3_2S, string A5_3_3S, string A5_3_4S, string A5_3_5S, string A5_4_1S, string A5_4_2S, string A5_4_3S, string A5_4_4S, string A5_4_5S, string A5_5_1S, string A5_5_2S, string A5_5_3S, string A5_5_4S, string A5_5_5S, string A6_0_1S, string A6_0_2S, string A6_1_1S, string A6_1_2S, string A6_1_3S, string A6_1_4S, string A6_1_6S, string A6_1_7S, string A6_1_8S, string A6_1_9S, string A1_2_1_CODES, string A1_2_3_CODES, string A1_3_1_CODES, string A1_3_3_CODES, string A4_1_1_CODES, string A4_3_1_CODES, string A1_2_1_DEPCODES, string A1_2_3_DEPCODES, string A1_3_1_DEPCODES, string A1_3_3_DEPCODES, string A4_3_1_DEPCODES, string A5_5_1_CODES, string IDC_CODES, string RC_CODES, string A4_1_1_OTHERHOSPITALS, string ENABLE_FLAGS, string A7_1_4_OTHERHOSPITALS, string A7_2_4_OTHERHOSPITALS, string A3_1_1_TITLES, string A3_1_1_FIRSTS, string A3_1_1_LASTS, object userState) {
             // The callback delegate is made lazily and then reused for every later async call on
@@ -210,7 +204,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp.WSFormInsertion {
             // The event field is read twice, once for the null check and once for the call. A
             // handler removed on another thread in between could make the call hit null. Copy the
             // field to a local first if subscription can change while a call is in flight.
-            if ((this.InsertFRForm_02CompletedEvent != null)) {
+            if ((this.InsertFRForm_02Completed != null)) {
                 // The framework always passes an InvokeCompletedEventArgs here, so the cast holds
                 // for callbacks created by InvokeAsync. Passing any other object to this method
                 // would throw InvalidCastException.
@@ -218,7 +212,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp.WSFormInsertion {
                 // Results, Error, Cancelled and UserState are forwarded unchanged. When Error is
                 // set or Cancelled is true, Results is not meaningful, so handlers must check
                 // those two before reading the numeric result.
-                this.InsertFRForm_02CompletedEvent(this, new InsertFRForm_02CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InsertFRForm_02Completed(this, new InsertFRForm_02CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

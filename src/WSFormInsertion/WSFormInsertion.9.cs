@@ -206,17 +206,17 @@ namespace EvdaTra.CallCenter.GUI.WinApp.WSFormInsertion {
         /// cancelled. arg is the InvokeCompletedEventArgs the framework produced for this call.
         /// </summary>
         private void OnInsertFRForm_03OperationCompleted(object arg) {
-            // When this.ab is null, nothing is raised. The result, and any error carried in
+            // When InsertFRForm_03Completed is null, nothing is raised. The result, and any error carried in
             // invokeArgs.Error, is dropped without notice. A server fault in the asynchronous path
-            // therefore only surfaces if this.ab is set.
-            if ((this.ab != null)) {
+            // therefore only surfaces if InsertFRForm_03Completed has a handler.
+            if ((this.InsertFRForm_03Completed != null)) {
                 // The cast holds because InvokeAsync always hands its own InvokeCompletedEventArgs
                 // to the callback registered above.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are copied into the typed completion
                 // args unchanged. Callers should check Error and Cancelled before reading the
                 // result, because Results is not usable when either is set.
-                this.ab(this, new InsertFRForm_03CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InsertFRForm_03Completed(this, new InsertFRForm_03CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
