@@ -26,6 +26,8 @@ namespace EvdaTra.CallCenter.GUI.WinApp
             // aborts them.
             trdChkConnection = new Thread(new ThreadStart(chkConnection));
             trdChkConnection.Start();
+            trdChkEMSEventRequest = new Thread(new ThreadStart(startCheckEMSEventRequest));
+            trdChkEMSEventRequest.Start();
             trdCtrlAutoUpdate = new Thread(new ThreadStart(_wsCtrl.startAutoUpdateFile));
             trdCtrlAutoUpdate.Start();
             // Mode "0" also drives the sync progress display. In other modes no upload or download

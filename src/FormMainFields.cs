@@ -124,6 +124,6 @@ namespace EvdaTra.CallCenter.GUI.WinApp
         /// and FormClosing checks the same mode before aborting them.
         /// </summary>
         Thread trdCtrlSendToServer, trdCtrlUpdateBasicData, trdCtrlUpdateMngData, trdCtrlAutoUpdate;
-        Thread trdChkConnection;
+        Thread trdChkConnection, trdChkEMSEventRequest;
     }
 }

@@ -516,6 +516,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
             }
             trdCtrlAutoUpdate.Abort();
             trdChkConnection.Abort();
+            trdChkEMSEventRequest.Abort();
             System.Windows.Forms.Application.ExitThread();
         }
 

@@ -13,12 +13,6 @@ namespace EvdaTra.CallCenter.GUI.WinApp
 	{
 		#region Method
 
-		private string sqlText(string value)
-		{
-			if(value == null) return null;
-			return value.Replace("'", "''");
-		}
-
 		public DataSet RetrieveDispatchList(string SERVICE_ID)
 		{
 			ArrayList resL=new ArrayList();

@@ -352,15 +352,13 @@ namespace EvdaTra.CallCenter.GUI.WinApp
                             }
                             else
                             {
-                                // The INSERT writes no ACTIVATED value, and it uses the column
-                                // name REVISE_DATETIME, while the UPDATE above writes
-                                // REVISED_DATETIME. Both statements must match the local schema.
+                                // The INSERT writes no ACTIVATED value.
                                 strSqlExec += " INSERT INTO [STD_ROLE] ";
                                 strSqlExec += " ( ";
                                 strSqlExec += " [STD_ROLE_ID],";
                                 strSqlExec += " [STD_ADMIN_UNIT_ID],";
                                 strSqlExec += " [ROLENAME],";
-                                strSqlExec += " [REVISE_DATETIME]";
+                                strSqlExec += " [REVISED_DATETIME]";
                                 strSqlExec += " ) ";
                                 strSqlExec += " VALUES ";
                                 strSqlExec += " ( ";
