@@ -110,7 +110,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
 			return result;
 		}
 
-		public DataSet reqDBQuery(String queryStr)
+		public DataSet reqDBQuery(String queryStr, params object[] values)
 		{
 			Boolean result = false;
 			_ds.Tables.Clear();
@@ -122,6 +122,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
 					try
 					{
 						_da = new System.Data.OleDb.OleDbDataAdapter(queryStr,_conObj); 
+						foreach (object value in values) _da.SelectCommand.Parameters.AddWithValue("?", value);
 						_da.Fill(_ds, "Result"); 
 						result = true;
 					}
@@ -149,7 +150,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
 		/// This retries until twelve attempts have failed. It returns true only after a commit
 		/// succeeded.
 		/// </summary>
-		public Boolean sendDBCommand(String queryStr)
+		public Boolean sendDBCommand(String queryStr, params object[] values)
 		{
 			Boolean result = false;
 			Boolean sent = false;
@@ -166,6 +167,8 @@ namespace EvdaTra.CallCenter.GUI.WinApp
 						_cmdObj.Connection = _conObj;
 						_cmdObj.Transaction = _trans;
 						_cmdObj.CommandText = queryStr;
+						_cmdObj.Parameters.Clear();
+						foreach (object value in values) _cmdObj.Parameters.AddWithValue("?", value);
 
 						// Commit is reached only if the command did not throw, so a failing
 						// statement is never committed.
