@@ -632,7 +632,6 @@ namespace EvdaTra.CallCenter.GUI.WinApp
 
         private void FormSoftPhone_FormClosed(object sender, FormClosedEventArgs e)
         {
-            Application.ExitThread();
         }
 
         private void FormSoftPhone_Load(object sender, EventArgs e)
@@ -644,8 +643,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
 
         private void FormSoftPhone_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // The SIP stack is shut down while the form still exists. FormClosed then ends this
-            // thread's message loop.
+            // The SIP stack is shut down while the form still exists.
             CallManager.Shutdown();
         }
 
