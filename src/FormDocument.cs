@@ -27,7 +27,6 @@ namespace EvdaTra.CallCenter.GUI.WinApp {
             }
         }
 		
-		private System.ComponentModel.IContainer components = null;
 
 		private bool _modKeyPress = false;
 
