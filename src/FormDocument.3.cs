@@ -86,7 +86,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
                         {
                             MessageBox.Show("ระดับที่เลือกมากกว่าระดับปัจจุบันที่ได้ลงทะเบียนไว้ก่อนล่วงหน้า\nโปรแกรมจะทำการเลือกระดับปฏิบัติการให้โดยอัตโนมัติ", "แจ้งเตือน", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             this.radA5_1_4.Checked = false;
-                            this._objDispatch.A5_1_2 = "";
+                            this._objDispatch.A5_1_4 = "";
                             autoCheckVehLevel();
                         }
                         else
