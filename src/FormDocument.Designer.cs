@@ -482,6 +482,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
             // 
             // ddlCALL_CHANNEL
             // 
+            this.ddlCALL_CHANNEL.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ddlCALL_CHANNEL.FormattingEnabled = true;
             this.ddlCALL_CHANNEL.Location = new System.Drawing.Point(0, 0);
             this.ddlCALL_CHANNEL.Name = "ddlCALL_CHANNEL";
@@ -492,6 +493,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
             // 
             // ddlCBD_MAIN
             // 
+            this.ddlCBD_MAIN.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ddlCBD_MAIN.FormattingEnabled = true;
             this.ddlCBD_MAIN.Location = new System.Drawing.Point(0, 0);
             this.ddlCBD_MAIN.Name = "ddlCBD_MAIN";
@@ -502,6 +504,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
             // 
             // ddlTAMBOL
             // 
+            this.ddlTAMBOL.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ddlTAMBOL.FormattingEnabled = true;
             this.ddlTAMBOL.Location = new System.Drawing.Point(0, 0);
             this.ddlTAMBOL.Name = "ddlTAMBOL";
@@ -512,6 +515,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
             // 
             // ddlAMPHUR
             // 
+            this.ddlAMPHUR.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ddlAMPHUR.FormattingEnabled = true;
             this.ddlAMPHUR.Location = new System.Drawing.Point(0, 0);
             this.ddlAMPHUR.Name = "ddlAMPHUR";
@@ -522,6 +526,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
             // 
             // ddlCHANGWAT
             // 
+            this.ddlCHANGWAT.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ddlCHANGWAT.FormattingEnabled = true;
             this.ddlCHANGWAT.Location = new System.Drawing.Point(0, 0);
             this.ddlCHANGWAT.Name = "ddlCHANGWAT";
@@ -532,6 +537,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
             // 
             // ddlA5_2_4
             // 
+            this.ddlA5_2_4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ddlA5_2_4.FormattingEnabled = true;
             this.ddlA5_2_4.Location = new System.Drawing.Point(0, 0);
             this.ddlA5_2_4.Name = "ddlA5_2_4";
@@ -542,6 +548,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
             // 
             // ddlA5_2_2
             // 
+            this.ddlA5_2_2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ddlA5_2_2.FormattingEnabled = true;
             this.ddlA5_2_2.Location = new System.Drawing.Point(0, 0);
             this.ddlA5_2_2.Name = "ddlA5_2_2";
@@ -552,6 +559,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
             // 
             // ddlA5_2_1
             // 
+            this.ddlA5_2_1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ddlA5_2_1.FormattingEnabled = true;
             this.ddlA5_2_1.Location = new System.Drawing.Point(0, 0);
             this.ddlA5_2_1.Name = "ddlA5_2_1";
@@ -562,6 +570,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
             // 
             // ddlA5_1_1
             // 
+            this.ddlA5_1_1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ddlA5_1_1.FormattingEnabled = true;
             this.ddlA5_1_1.Location = new System.Drawing.Point(0, 0);
             this.ddlA5_1_1.Name = "ddlA5_1_1";
@@ -572,6 +581,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
             // 
             // ddlA5_1_6
             // 
+            this.ddlA5_1_6.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ddlA5_1_6.FormattingEnabled = true;
             this.ddlA5_1_6.Location = new System.Drawing.Point(0, 0);
             this.ddlA5_1_6.Name = "ddlA5_1_6";
@@ -582,6 +592,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
             // 
             // ddlPVL_CODE
             // 
+            this.ddlPVL_CODE.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ddlPVL_CODE.FormattingEnabled = true;
             this.ddlPVL_CODE.Location = new System.Drawing.Point(0, 0);
             this.ddlPVL_CODE.Name = "ddlPVL_CODE";
@@ -592,6 +603,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
             // 
             // ddlRC
             // 
+            this.ddlRC.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ddlRC.FormattingEnabled = true;
             this.ddlRC.Location = new System.Drawing.Point(0, 0);
             this.ddlRC.Name = "ddlRC";
@@ -602,6 +614,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
             // 
             // ddlIDC
             // 
+            this.ddlIDC.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ddlIDC.FormattingEnabled = true;
             this.ddlIDC.Location = new System.Drawing.Point(0, 0);
             this.ddlIDC.Name = "ddlIDC";
@@ -612,6 +625,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
             // 
             // ddlADDRESS
             // 
+            this.ddlADDRESS.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ddlADDRESS.FormattingEnabled = true;
             this.ddlADDRESS.Location = new System.Drawing.Point(0, 0);
             this.ddlADDRESS.Name = "ddlADDRESS";
@@ -621,6 +635,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
             // 
             // ddlA5_2_3
             // 
+            this.ddlA5_2_3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ddlA5_2_3.FormattingEnabled = true;
             this.ddlA5_2_3.Location = new System.Drawing.Point(0, 0);
             this.ddlA5_2_3.Name = "ddlA5_2_3";
@@ -631,6 +646,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
             // 
             // ddlA5_2_5
             // 
+            this.ddlA5_2_5.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ddlA5_2_5.FormattingEnabled = true;
             this.ddlA5_2_5.Location = new System.Drawing.Point(0, 0);
             this.ddlA5_2_5.Name = "ddlA5_2_5";
@@ -641,6 +657,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
             // 
             // ddlACC_DRINK_CODE
             // 
+            this.ddlACC_DRINK_CODE.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ddlACC_DRINK_CODE.FormattingEnabled = true;
             this.ddlACC_DRINK_CODE.Location = new System.Drawing.Point(0, 0);
             this.ddlACC_DRINK_CODE.Name = "ddlACC_DRINK_CODE";
@@ -651,6 +668,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
             // 
             // ddlACC_MEASURE_CODE
             // 
+            this.ddlACC_MEASURE_CODE.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ddlACC_MEASURE_CODE.FormattingEnabled = true;
             this.ddlACC_MEASURE_CODE.Location = new System.Drawing.Point(0, 0);
             this.ddlACC_MEASURE_CODE.Name = "ddlACC_MEASURE_CODE";
@@ -661,6 +679,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
             // 
             // ddlACC_ROAD_CODE
             // 
+            this.ddlACC_ROAD_CODE.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ddlACC_ROAD_CODE.FormattingEnabled = true;
             this.ddlACC_ROAD_CODE.Location = new System.Drawing.Point(0, 0);
             this.ddlACC_ROAD_CODE.Name = "ddlACC_ROAD_CODE";
@@ -671,6 +690,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
             // 
             // ddlACC_VEH_TYPE_CODE
             // 
+            this.ddlACC_VEH_TYPE_CODE.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ddlACC_VEH_TYPE_CODE.FormattingEnabled = true;
             this.ddlACC_VEH_TYPE_CODE.Location = new System.Drawing.Point(0, 0);
             this.ddlACC_VEH_TYPE_CODE.Name = "ddlACC_VEH_TYPE_CODE";
@@ -681,6 +701,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
             // 
             // ddlACC_PSG_TYPE_CODE
             // 
+            this.ddlACC_PSG_TYPE_CODE.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ddlACC_PSG_TYPE_CODE.FormattingEnabled = true;
             this.ddlACC_PSG_TYPE_CODE.Location = new System.Drawing.Point(0, 0);
             this.ddlACC_PSG_TYPE_CODE.Name = "ddlACC_PSG_TYPE_CODE";
@@ -691,6 +712,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
             // 
             // ddlA7_1_4
             // 
+            this.ddlA7_1_4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ddlA7_1_4.FormattingEnabled = true;
             this.ddlA7_1_4.Location = new System.Drawing.Point(0, 0);
             this.ddlA7_1_4.Name = "ddlA7_1_4";
@@ -701,6 +723,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
             // 
             // ddlA7_1_4_PROVINCE
             // 
+            this.ddlA7_1_4_PROVINCE.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ddlA7_1_4_PROVINCE.FormattingEnabled = true;
             this.ddlA7_1_4_PROVINCE.Location = new System.Drawing.Point(0, 0);
             this.ddlA7_1_4_PROVINCE.Name = "ddlA7_1_4_PROVINCE";
@@ -711,6 +734,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
             // 
             // ddlACC_VEH_LABEL_3
             // 
+            this.ddlACC_VEH_LABEL_3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ddlACC_VEH_LABEL_3.FormattingEnabled = true;
             this.ddlACC_VEH_LABEL_3.Location = new System.Drawing.Point(0, 0);
             this.ddlACC_VEH_LABEL_3.Name = "ddlACC_VEH_LABEL_3";
@@ -720,6 +744,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
             // 
             // ddlTitleName
             // 
+            this.ddlTitleName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ddlTitleName.FormattingEnabled = true;
             this.ddlTitleName.Location = new System.Drawing.Point(0, 0);
             this.ddlTitleName.Name = "ddlTitleName";
@@ -729,6 +754,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
             // 
             // ddlOtherEvent
             // 
+            this.ddlOtherEvent.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ddlOtherEvent.FormattingEnabled = true;
             this.ddlOtherEvent.Location = new System.Drawing.Point(0, 0);
             this.ddlOtherEvent.Name = "ddlOtherEvent";
@@ -739,6 +765,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
             // 
             // ddlADDRESS_OTHER
             // 
+            this.ddlADDRESS_OTHER.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ddlADDRESS_OTHER.FormattingEnabled = true;
             this.ddlADDRESS_OTHER.Location = new System.Drawing.Point(0, 0);
             this.ddlADDRESS_OTHER.Name = "ddlADDRESS_OTHER";
@@ -748,6 +775,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
             // 
             // ddlCHANGWAT_UNIT
             // 
+            this.ddlCHANGWAT_UNIT.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ddlCHANGWAT_UNIT.FormattingEnabled = true;
             this.ddlCHANGWAT_UNIT.Location = new System.Drawing.Point(0, 0);
             this.ddlCHANGWAT_UNIT.Name = "ddlCHANGWAT_UNIT";

@@ -36,6 +36,8 @@ namespace EvdaTra.CallCenter.GUI.WinApp
             this.txtProvince = new EvdaTra.CallCenter.GUI.WinApp.textBoxAutoComplete();
             this.ddlProvince = new System.Windows.Forms.ListBox();
             this.btnSave = new System.Windows.Forms.Button();
+            this.panelFirstUse = new System.Windows.Forms.Panel();
+            this.panelFirstUse.SuspendLayout();
             this.SuspendLayout();
             // 
             // label1
@@ -87,9 +89,11 @@ namespace EvdaTra.CallCenter.GUI.WinApp
             this.txtProvince.Name = "txtProvince";
             this.txtProvince.Size = new System.Drawing.Size(220, 21);
             this.txtProvince.TabIndex = 5;
+            this.txtProvince.Enter += new System.EventHandler(this.txtProvince_Enter);
             // 
             // ddlProvince
             // 
+            this.ddlProvince.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ddlProvince.Location = new System.Drawing.Point(110, 96);
             this.ddlProvince.Name = "ddlProvince";
             this.ddlProvince.Size = new System.Drawing.Size(220, 95);
@@ -105,26 +109,34 @@ namespace EvdaTra.CallCenter.GUI.WinApp
             this.btnSave.Text = "บันทึก";
             this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
             // 
+            // panelFirstUse
+            // 
+            this.panelFirstUse.Controls.Add(this.ddlProvince);
+            this.panelFirstUse.Controls.Add(this.label1);
+            this.panelFirstUse.Controls.Add(this.txtMachineID);
+            this.panelFirstUse.Controls.Add(this.label2);
+            this.panelFirstUse.Controls.Add(this.txtCenterID);
+            this.panelFirstUse.Controls.Add(this.label3);
+            this.panelFirstUse.Controls.Add(this.txtProvince);
+            this.panelFirstUse.Controls.Add(this.btnSave);
+            this.panelFirstUse.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelFirstUse.Name = "panelFirstUse";
+            this.panelFirstUse.TabIndex = 0;
+            // 
             // FormFirstUse
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(345, 200);
-            this.Controls.Add(this.ddlProvince);
-            this.Controls.Add(this.label1);
-            this.Controls.Add(this.txtMachineID);
-            this.Controls.Add(this.label2);
-            this.Controls.Add(this.txtCenterID);
-            this.Controls.Add(this.label3);
-            this.Controls.Add(this.txtProvince);
-            this.Controls.Add(this.btnSave);
+            this.Controls.Add(this.panelFirstUse);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.Name = "FormFirstUse";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "ตั้งค่าเครื่องครั้งแรก";
+            this.panelFirstUse.ResumeLayout(false);
+            this.panelFirstUse.PerformLayout();
             this.ResumeLayout(false);
-            this.PerformLayout();
 
         }
 
@@ -137,6 +149,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
         private System.Windows.Forms.Label label3;
         private textBoxAutoComplete txtProvince;
         private System.Windows.Forms.ListBox ddlProvince;
+        private System.Windows.Forms.Panel panelFirstUse;
         private System.Windows.Forms.Button btnSave;
     }
 }

@@ -16,7 +16,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
             InitializeComponent();
             GlobalUtil globalUtil = new GlobalUtil(GlobalAccess.dbFileName);
             txtProvince.initSize(txtProvince.Size.Width);
-            txtProvince.addListBox(ddlProvince);
+            txtProvince.addListBox(ddlProvince, "panelSetting");
             txtProvince.initDataList(globalUtil.RetrieveDispatchArrayList());
             txtProvince.Text = "[" + _config.CURR_PID + "] . " + globalUtil.getProvinceName(_config.CURR_PID);
             txtMachineID.Text = _config.MACHINE_ID;
