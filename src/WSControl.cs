@@ -126,10 +126,10 @@ namespace EvdaTra.CallCenter.GUI.WinApp
         }
 
         /// <summary>
-        /// Uploads every finished (STATUS '2') incident. The event goes up once, and each
-        /// dispatch with each patient of its service; a dispatch, a service and at last the event
-        /// whose uploads all succeeded become STATUS '3' (sent), so only the rest are sent again
-        /// in the next round.
+        /// Uploads every finished (STATUS '2') incident: the event form, and for each dispatch
+        /// the dispatch and operation forms with each patient of its service. A dispatch, a
+        /// service and at last the event whose uploads all succeeded become STATUS '3' (sent);
+        /// the next round sends the event form and the dispatches not yet sent again.
         /// </summary>
         public void sendClosedEventRound()
         {
