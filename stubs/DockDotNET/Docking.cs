@@ -32,6 +32,19 @@ namespace DockDotNET
         /// The container the window is docked in; null when it is not docked.
         /// </summary>
         public DockContainer HostContainer { get; internal set; }
+
+        /// <summary>
+        /// Raises the form's closing events itself and then disposes the window, which takes it
+        /// out of its container; unlike a window message close, no child control is validated.
+        /// </summary>
+        public new void Close()
+        {
+            FormClosingEventArgs closing = new FormClosingEventArgs(CloseReason.UserClosing, false);
+            OnFormClosing(closing);
+            if (closing.Cancel) return;
+            OnFormClosed(new FormClosedEventArgs(CloseReason.UserClosing));
+            Dispose();
+        }
     }
 
     /// <summary>

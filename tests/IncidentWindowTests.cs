@@ -1,0 +1,130 @@
+using System;
+using System.Net.Sockets;
+using System.Text;
+using System.Windows.Forms;
+using Xunit;
+
+namespace EvdaTra.CallCenter.GUI.WinApp.Tests
+{
+	/// <summary>
+	/// The incident document and the ways into it: a new call, the event list, the softphone and the web map,
+	/// with an operator logged in on a machine that has the softphone on.
+	/// </summary>
+	public class IncidentWindowTests : IClassFixture<ProgramFixture>
+	{
+		private readonly ProgramFixture _program;
+
+		public IncidentWindowTests(ProgramFixture program)
+		{
+			_program = program;
+			if (!_program.Run(() => ProgramFixture.Field<Panel>(_program.Main, "panelBtnMenu").Visible))
+			{
+				ObjConfig config = new ObjConfig();
+				config.MACHINE_ID = "0001";
+				config.CENTER_ID = "1";
+				config.SIP_ENABLE = "1";
+				config.SIP_SERVER = "127.0.0.1";
+				config.SIP_USER = "100";
+				config.SaveCFGData();
+				_program.LogIn("operator", "op1234");
+			}
+			_program.Run(() => _program.Main.RemoveAllDocumentForm());
+		}
+
+		private FormDocument OpenDocument()
+		{
+			return _program.Run(() => GlobalAccess.frmDocList.Count == 1 ? ((GlobalAccess.FormDocStruct)GlobalAccess.frmDocList[0]).frmDoc : null);
+		}
+
+		private FormDocument NewCall()
+		{
+			_program.Run(() => ProgramFixture.Call(_program.Main, "btnStartCall_Click", _program.Main, EventArgs.Empty));
+			return OpenDocument();
+		}
+
+		private static ObjEvent EventOf(FormDocument doc)
+		{
+			return ProgramFixture.Field<ObjEvent>(doc, "_objEvent");
+		}
+
+		private static void Type(Control box, string text)
+		{
+			box.Text = text;
+			typeof(Control).GetMethod("OnLeave", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+				.Invoke(box, new object[] { EventArgs.Empty });
+		}
+
+		[Fact]
+		public void NewCallOpensADocumentWhoseTypedEventFieldsAreShownWhenReopened()
+		{
+			FormDocument doc = NewCall();
+			string eventID = doc.eventID;
+			Assert.True(_program.Run(() => doc.HostContainer == ProgramFixture.Field<Control>(_program.Main, "dockManager")));
+
+			_program.Run(() =>
+			{
+				Type(ProgramFixture.Field<TextBox>(doc, "txtCALL_NAME"), "ผู้แจ้ง ทดสอบ");
+				Type(ProgramFixture.Field<TextBox>(doc, "txtCALL_NUMBER"), "021234567");
+				doc.Close();
+				_program.Main.OpenDocumentForm(eventID);
+			});
+
+			_program.WaitFor(() => ProgramFixture.Field<TextBox>(OpenDocument(), "txtCALL_NAME").Text == "ผู้แจ้ง ทดสอบ");
+			Assert.Equal("021234567", _program.Run(() => ProgramFixture.Field<TextBox>(OpenDocument(), "txtCALL_NUMBER").Text));
+		}
+
+		[Fact]
+		public void SavedIncidentIsListedOpenThenWaitingToUploadOnceFinished()
+		{
+			FormDocument doc = NewCall();
+			string eventID = doc.eventID;
+			ListView open = ProgramFixture.Field<ListView>(GlobalAccess.frmEventList, "lvwEventList");
+			ListView waiting = ProgramFixture.Field<ListView>(GlobalAccess.frmEventList, "lvwEventSendList");
+
+			_program.Run(() =>
+			{
+				ProgramFixture.Call(doc, "btnSendVehicle_Click", doc, EventArgs.Empty);
+				GlobalAccess.frmEventList.ShowEventList();
+			});
+			Assert.True(_program.Run(() => open.Items.ContainsKey(eventID)));
+
+			_program.Answer = DialogResult.Yes;
+			_program.Run(() =>
+			{
+				ProgramFixture.Call(doc, "btnFinish_Click", doc, EventArgs.Empty);
+				GlobalAccess.frmEventList.ShowEventList();
+				GlobalAccess.frmEventList.ShowEventSendList();
+			});
+			Assert.True(_program.Run(() => !open.Items.ContainsKey(eventID) && waiting.Items.ContainsKey(eventID)));
+		}
+
+		[Fact]
+		public void IncomingCallRingsAndAcceptingItOpensADocumentWithTheCallersPhone()
+		{
+			byte[] invite = Encoding.ASCII.GetBytes("INVITE sip:100@127.0.0.1 SIP/2.0\r\nFrom: <sip:0812345678@127.0.0.1>;tag=1\r\n"
+				+ "To: <sip:100@127.0.0.1>\r\nCall-ID: t1@127.0.0.1\r\nCSeq: 1 INVITE\r\n\r\n");
+			using (UdpClient phone = new UdpClient())
+				phone.Send(invite, invite.Length, "127.0.0.1", 5060);
+
+			_program.WaitFor(() => GlobalAccess.frmInComingCall != null && GlobalAccess.frmInComingCall.Visible);
+			Assert.Contains("0812345678", _program.Run(() => ProgramFixture.Field<TextBox>(GlobalAccess.frmInComingCall, "txtShowCallDetail").Text));
+			_program.Run(() => ProgramFixture.Field<Button>(GlobalAccess.frmInComingCall, "btn_call").PerformClick());
+
+			_program.WaitFor(() => OpenDocument() != null && EventOf(OpenDocument()).CallNumber == "0812345678");
+		}
+
+		[Fact]
+		public void CallAcceptedInTheWebMapOpensADocumentForIt()
+		{
+			_program.Run(() =>
+			{
+				GlobalAccess.frmMap.setCookie("emscallcenter", "2401002");
+				ProgramFixture.Call(GlobalAccess.frmMap, "timChkCookie_Tick", GlobalAccess.frmMap, EventArgs.Empty);
+			});
+			Assert.Equal("0833333333", _program.Run(() => _program.Main.ReqPHONE));
+
+			_program.WaitFor(() => OpenDocument() != null && EventOf(OpenDocument()).WS_REQ_ID == "2401002");
+			Assert.Equal("0833333333", _program.Run(() => EventOf(OpenDocument()).CallNumber));
+		}
+	}
+}

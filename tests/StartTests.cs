@@ -1,0 +1,66 @@
+using System;
+using System.Windows.Forms;
+using Xunit;
+
+namespace EvdaTra.CallCenter.GUI.WinApp.Tests
+{
+	/// <summary>
+	/// First-use setup and login, as FormMain opens them.
+	/// </summary>
+	public class StartTests : IClassFixture<ProgramFixture>
+	{
+		private readonly ProgramFixture _program;
+
+		public StartTests(ProgramFixture program)
+		{
+			_program = program;
+		}
+
+		[Fact]
+		public void FirstTickOfAnUnsetMachineOpensFirstUseThenLogin()
+		{
+			ObjConfig config = new ObjConfig();
+			config.MACHINE_ID = "0000";
+			config.SaveCFGData();
+
+			_program.Run(() =>
+			{
+				ProgramFixture.Call(_program.Main, "timLogin_Tick", _program.Main, EventArgs.Empty);
+				Assert.True(GlobalAccess.frmFirstUse.Visible);
+				ProgramFixture.Field<TextBox>(GlobalAccess.frmFirstUse, "txtMachineID").Text = "0002";
+				ProgramFixture.Field<TextBox>(GlobalAccess.frmFirstUse, "txtCenterID").Text = "3";
+				ProgramFixture.Field<textBoxAutoComplete>(GlobalAccess.frmFirstUse, "txtProvince").Text = "[10] . กรุงเทพมหานคร";
+				ProgramFixture.Field<Button>(GlobalAccess.frmFirstUse, "btnSave").PerformClick();
+			});
+
+			config.LoadCFGData();
+			Assert.Equal("0002", config.MACHINE_ID);
+			Assert.Equal("3", config.CENTER_ID);
+			Assert.Equal("10", config.CURR_PID);
+			Assert.True(_program.Run(() => GlobalAccess.frmLogin.Visible && !GlobalAccess.frmFirstUse.Visible));
+		}
+
+		[Fact]
+		public void KnownUserLogsInAndTheEventListAndMapAreDocked()
+		{
+			_program.LogIn("operator", "op1234");
+
+			Assert.True(_program.Run(() => GlobalAccess.frmEventList.HostContainer != null
+				&& GlobalAccess.frmMap.HostContainer.Parent == GlobalAccess.frmEventList.HostContainer
+				&& ProgramFixture.Field<Panel>(_program.Main, "panelBtnMenu").Visible));
+			Assert.Equal("1000000001", new ObjConfig().USER_ID);
+		}
+
+		[Fact]
+		public void WrongPasswordDoesNotLogIn()
+		{
+			new GlobalUtil(GlobalAccess.dbFileName).StoreCurrProvinceAndUser("10", "");
+
+			_program.LogIn("operator", "wrong");
+
+			Assert.True(_program.Run(() => GlobalAccess.frmLogin.Visible));
+			Assert.Equal("", new ObjConfig().USER_ID);
+			Assert.Contains("ชื่อผู้ใช้หรือรหัสผ่านไม่ถูกต้อง", _program.Messages);
+		}
+	}
+}
