@@ -50,64 +50,42 @@ namespace EvdaTra.CallCenter.GUI.WinApp
 
         public void startSendClosedEvent()
         {
-            while (true)
-            {
-                int wait = 60000;
-                try
-                {
-                    sendClosedEventRound();
-                    wait = interval(new ObjConfig().INT_UPLOAD);
-                }
-                catch (Exception ex)
-                {
-                }
-                Thread.Sleep(wait);
-            }
+            runRounds(sendClosedEventRound, true);
         }
 
         public void startUpdateBasicData()
         {
-            while (true)
-            {
-                int wait = 60000;
-                try
-                {
-                    updateBasicDataRound();
-                    wait = interval(new ObjConfig().INT_DOWNLOAD);
-                }
-                catch (Exception ex)
-                {
-                }
-                Thread.Sleep(wait);
-            }
+            runRounds(updateBasicDataRound, false);
         }
 
         public void startUpdateMngData()
         {
-            while (true)
-            {
-                int wait = 60000;
-                try
-                {
-                    updateMngDataRound();
-                    wait = interval(new ObjConfig().INT_DOWNLOAD);
-                }
-                catch (Exception ex)
-                {
-                }
-                Thread.Sleep(wait);
-            }
+            runRounds(updateMngDataRound, false);
         }
 
         public void startAutoUpdateFile()
         {
+            runRounds(autoUpdateFileRound, false);
+        }
+
+        /// <summary>
+        /// Runs a round, then sleeps the CFG interval (INT_UPLOAD or INT_DOWNLOAD), 60 s after a
+        /// failed round; while offline it looks again after 10 s, as the connection check does.
+        /// </summary>
+        private void runRounds(ThreadStart round, bool upload)
+        {
             while (true)
             {
-                int wait = 60000;
+                int wait = 10000;
                 try
                 {
-                    autoUpdateFileRound();
-                    wait = interval(new ObjConfig().INT_DOWNLOAD);
+                    if (GlobalAccess.onlineStatus)
+                    {
+                        wait = 60000;
+                        round();
+                        ObjConfig config = new ObjConfig();
+                        wait = interval(upload ? config.INT_UPLOAD : config.INT_DOWNLOAD);
+                    }
                 }
                 catch (Exception ex)
                 {

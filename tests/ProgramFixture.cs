@@ -9,7 +9,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp.Tests
 {
 	/// <summary>
 	/// The program as Program.Main starts it: FormMain with its own message loop on a UI thread, beside the server
-	/// stand-in, on fresh databases that already hold the server's reference data. Message boxes are recorded and
+	/// stand-in, on fresh databases that already hold the server's reference data, without its sync threads. Message boxes are recorded and
 	/// answered with Answer. The server's pending help requests are accepted first, so no prompt pops up unasked.
 	/// </summary>
 	public sealed class ProgramFixture : IDisposable
@@ -30,11 +30,6 @@ namespace EvdaTra.CallCenter.GUI.WinApp.Tests
 			wsComm.regAcceptEMSEvent("2401001");
 			wsComm.regAcceptEMSEvent("2401002");
 			GlobalAccess.onlineStatus = false;
-			// Rounds of the sync threads an hour apart, so they stay out of the tests' way.
-			ObjConfig config = new ObjConfig();
-			config.INT_UPLOAD = "3600";
-			config.INT_DOWNLOAD = "3600";
-			config.SaveCFGData();
 
 			ManualResetEvent ready = new ManualResetEvent(false);
 			Thread thread = new Thread(() =>
@@ -53,6 +48,9 @@ namespace EvdaTra.CallCenter.GUI.WinApp.Tests
 			thread.IsBackground = true;
 			thread.Start();
 			ready.WaitOne();
+			// The sync threads' rounds are the WSControl tests' business; here they would race the tests.
+			foreach (string sync in new[] { "trdCtrlSendToServer", "trdCtrlUpdateBasicData", "trdCtrlUpdateMngData", "trdCtrlAutoUpdate" })
+				Field<Thread>(Main, sync).Abort();
 			WaitFor(() => GlobalAccess.onlineStatus);
 		}
 
