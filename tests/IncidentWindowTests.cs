@@ -126,5 +126,44 @@ namespace EvdaTra.CallCenter.GUI.WinApp.Tests
 			_program.WaitFor(() => OpenDocument() != null && EventOf(OpenDocument()).WS_REQ_ID == "2401002");
 			Assert.Equal("0833333333", _program.Run(() => EventOf(OpenDocument()).CallNumber));
 		}
+
+		[Fact]
+		public void CancelledIncidentIsListedAndRestoredFromTheListIntoADocument()
+		{
+			FormDocument doc = NewCall();
+			string eventID = doc.eventID;
+			ListView cancelled = ProgramFixture.Field<ListView>(GlobalAccess.frmEventList, "lvwEventCancelList");
+			_program.Answer = DialogResult.Yes;
+			_program.Run(() =>
+			{
+				ProgramFixture.Call(doc, "btnSendVehicle_Click", doc, EventArgs.Empty);
+				ProgramFixture.Call(doc, "btnRemove_Click", doc, EventArgs.Empty);
+				GlobalAccess.frmEventList.ShowEventCancelList();
+			});
+			Assert.True(_program.Run(() => OpenDocument() == null && cancelled.Items.ContainsKey(eventID)));
+
+			_program.Run(() =>
+			{
+				ProgramFixture.Field<TabControl>(GlobalAccess.frmEventList, "tabEvent").SelectedIndex = 3;
+				cancelled.Items[eventID].Selected = true;
+				ProgramFixture.Field<Button>(GlobalAccess.frmEventList, "btnRestore").PerformClick();
+			});
+
+			Assert.True(_program.Run(() => OpenDocument() != null && OpenDocument().eventID == eventID && !cancelled.Items.ContainsKey(eventID)));
+			Assert.Equal("1", new ObjEvent(eventID).STATUS);
+		}
+
+		[Fact]
+		public void HelpRequestPushedByTheServerIsAcceptedIntoADocument()
+		{
+			AccessDB store = new AccessDB(_program.Server.Folder, "ems.db");
+			store.sendDBCommand("INSERT INTO EMS_REQUEST (REQ_ID, PID, LAT, LNG, PROVINCE, AMPHUR, TAMBOL, ROUTE) VALUES (?,?,?,?,?,?,?,?)",
+				"2401009", "3100100000011", "13.75", "100.49", "10", "01", "01", "ถนนทดสอบ");
+			_program.Answer = DialogResult.Yes;
+
+			_program.WaitFor(() => OpenDocument() != null && EventOf(OpenDocument()).WS_REQ_ID == "2401009");
+			Assert.Equal("0822222222", _program.Run(() => EventOf(OpenDocument()).CallNumber));
+			Assert.Equal("1", store.reqDBQuery("SELECT STATUS FROM EMS_REQUEST WHERE REQ_ID = ?", "2401009").Tables["Result"].Rows[0][0]);
+		}
 	}
 }

@@ -62,5 +62,34 @@ namespace EvdaTra.CallCenter.GUI.WinApp.Tests
 			Assert.Equal("", new ObjConfig().USER_ID);
 			Assert.Contains("ชื่อผู้ใช้หรือรหัสผ่านไม่ถูกต้อง", _program.Messages);
 		}
+
+		[Fact]
+		public void LogoutClosesTheWindowsAndOpensTheLogin()
+		{
+			_program.LogIn("operator", "op1234");
+
+			_program.Run(() => ProgramFixture.Call(_program.Main, "btnLogout_Click", _program.Main, EventArgs.Empty));
+
+			Assert.True(_program.Run(() => GlobalAccess.frmLogin.Visible && !GlobalAccess.frmEventList.IsHandleCreated
+				&& !ProgramFixture.Field<Panel>(_program.Main, "panelBtnMenu").Visible));
+		}
+
+		[Fact]
+		public void SettingsAreSavedToTheConfig()
+		{
+			_program.Run(() =>
+			{
+				ProgramFixture.Call(_program.Main, "mnuSetting_Click", _program.Main, EventArgs.Empty);
+				ProgramFixture.Field<CheckBox>(GlobalAccess.frmSetting, "chkSipEnable").Checked = true;
+				ProgramFixture.Field<TextBox>(GlobalAccess.frmSetting, "txtSipUser").Text = "201";
+				ProgramFixture.Field<TextBox>(GlobalAccess.frmSetting, "txtIntUpload").Text = "30";
+				ProgramFixture.Field<Button>(GlobalAccess.frmSetting, "btnSave").PerformClick();
+			});
+
+			ObjConfig config = new ObjConfig();
+			Assert.Equal("1", config.SIP_ENABLE);
+			Assert.Equal("201", config.SIP_USER);
+			Assert.Equal("30", config.INT_UPLOAD);
+		}
 	}
 }

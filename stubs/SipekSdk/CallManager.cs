@@ -51,11 +51,12 @@ namespace Sipek.Common.CallControl
         }
 
         /// <summary>
-        /// Closes the stack's port and drops the calls and the subscribers.
+        /// Closes the stack's port and drops the calls and the subscribers, the registrar's too.
         /// </summary>
         public void Shutdown()
         {
             pjsipStackProxy.Instance.close();
+            pjsipRegistrar.Instance.close();
             lock (_calls) _calls.Clear();
             CallStateRefresh = null;
             IncomingCallNotification = null;

@@ -120,5 +120,10 @@ namespace Sipek.Sip
             }
             return 0;
         }
+
+        internal void close()
+        {
+            AccountStateChanged = null;
+        }
     }
 }
