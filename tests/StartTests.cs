@@ -80,14 +80,12 @@ namespace EvdaTra.CallCenter.GUI.WinApp.Tests
 			_program.Run(() =>
 			{
 				ProgramFixture.Call(_program.Main, "mnuSetting_Click", _program.Main, EventArgs.Empty);
-				ProgramFixture.Field<CheckBox>(GlobalAccess.frmSetting, "chkSipEnable").Checked = true;
 				ProgramFixture.Field<TextBox>(GlobalAccess.frmSetting, "txtSipUser").Text = "201";
 				ProgramFixture.Field<TextBox>(GlobalAccess.frmSetting, "txtIntUpload").Text = "30";
 				ProgramFixture.Field<Button>(GlobalAccess.frmSetting, "btnSave").PerformClick();
 			});
 
 			ObjConfig config = new ObjConfig();
-			Assert.Equal("1", config.SIP_ENABLE);
 			Assert.Equal("201", config.SIP_USER);
 			Assert.Equal("30", config.INT_UPLOAD);
 		}
