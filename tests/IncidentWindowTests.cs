@@ -55,7 +55,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp.Tests
 		}
 
 		[Fact]
-		public void NewCallOpensADocumentWhoseTypedEventFieldsAreShownWhenReopened()
+		public void NewCallOpensADocumentWhoseTypedEventFieldsAreShownWhenReopenedFromTheList()
 		{
 			FormDocument doc = NewCall();
 			string eventID = doc.eventID;
@@ -65,8 +65,13 @@ namespace EvdaTra.CallCenter.GUI.WinApp.Tests
 			{
 				Type(ProgramFixture.Field<TextBox>(doc, "txtCALL_NAME"), "ผู้แจ้ง ทดสอบ");
 				Type(ProgramFixture.Field<TextBox>(doc, "txtCALL_NUMBER"), "021234567");
+				ProgramFixture.Call(doc, "btnSendVehicle_Click", doc, EventArgs.Empty);
 				doc.Close();
-				_program.Main.OpenDocumentForm(eventID);
+				// Reopened from the event list, as the operator does.
+				ListView open = ProgramFixture.Field<ListView>(GlobalAccess.frmEventList, "lvwEventList");
+				GlobalAccess.frmEventList.ShowEventList();
+				open.Items[eventID].Selected = true;
+				ProgramFixture.Call(open, "OnDoubleClick", EventArgs.Empty);
 			});
 
 			_program.WaitFor(() => ProgramFixture.Field<TextBox>(OpenDocument(), "txtCALL_NAME").Text == "ผู้แจ้ง ทดสอบ");
