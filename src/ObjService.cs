@@ -38,13 +38,11 @@ namespace EvdaTra.CallCenter.GUI.WinApp
         public DataSet DSDispatch
         {
             get { return _dsDispatch; }
-            set { _dsDispatch = value; }
         }
 
         public DataSet DSPatient
         {
             get { return _dsPatient; }
-            set { _dsPatient = value; }
         }
 
         #endregion /* PROPERTY */
@@ -124,19 +122,19 @@ namespace EvdaTra.CallCenter.GUI.WinApp
         }
 
         /// <summary>
-        /// Removed rows (STATUS '4') are left out. Both lists come from the one AccessDB, which
-        /// refills a single DataSet on every query, so each load replaces the other list's rows.
+        /// Removed rows (STATUS '4') are left out. Each list has an AccessDB of its own, since an
+        /// AccessDB refills one DataSet on every query.
         /// </summary>
         private void SelectServiceDispatch()
         {
             String qry = "SELECT DISPATCH_ID,STATUS FROM TB_ITEMS_FORM_DISPATCH WHERE SERVICE_ID = ? AND STATUS <> '4'";
-            DSDispatch = _accDB.reqDBQuery(qry, _serviceID);
+            _dsDispatch = new AccessDB(GlobalAccess.dbFileName).reqDBQuery(qry, _serviceID);
         }
 
         private void SelectServicePatient()
         {
             String qry = "SELECT PATIENT_ID,STATUS FROM TB_ITEMS_FORM_PATIENT WHERE SERVICE_ID = ? AND STATUS <> '4'";
-            DSPatient = _accDB.reqDBQuery(qry, _serviceID);
+            _dsPatient = new AccessDB(GlobalAccess.dbFileName).reqDBQuery(qry, _serviceID);
         }
 
         #endregion
