@@ -11,11 +11,12 @@ namespace EvdaTra.CallCenter.GUI.WinApp
             // Must run before genItemsDbList, which fills ddlItemsDb.
             InitializeComponent();
             
-            genItemsDbList();
             // Built from GlobalAccess.dbFileName, so it uses the file chosen at startup. A later
             // combo box change does not rebuild it.
             _globalUtil = new GlobalUtil(GlobalAccess.dbFileName);
             _globalUtil.ReviseDataBase();
+            // After ReviseDataBase, which copies the databases into DBLocal and makes the month's archive.
+            genItemsDbList();
             this.Text = "ITEMS Call Center : ระบบรับแจ้งและสั่งการการแพทย์ฉุกเฉิน version " + _version;
             _wsComm = new WSComm();
             _wsCtrl = new WSControl();

@@ -411,10 +411,10 @@ namespace EvdaTra.CallCenter.GUI.WinApp
             // ddlItemsDb
             // 
             this.ddlItemsDb.BackColor = System.Drawing.SystemColors.MenuBar;
+            this.ddlItemsDb.DisplayMember = "Name";
             this.ddlItemsDb.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
             this.ddlItemsDb.ForeColor = System.Drawing.Color.DimGray;
             this.ddlItemsDb.FormattingEnabled = true;
-            this.ddlItemsDb.ItemHeight = 13;
             this.ddlItemsDb.Location = new System.Drawing.Point(6, 8);
             this.ddlItemsDb.Name = "ddlItemsDb";
             this.ddlItemsDb.Size = new System.Drawing.Size(130, 21);

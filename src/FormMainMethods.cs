@@ -338,9 +338,9 @@ namespace EvdaTra.CallCenter.GUI.WinApp
 
         private void mnuExit_Click(object sender, EventArgs e)
         {
-            // Ends the UI message loop before closing. FormClosing then aborts the worker threads.
-            System.Windows.Forms.Application.ExitThread();
+            // Closes first: FormClosing aborts the worker threads and ends the UI message loop.
             Close();
+            System.Windows.Forms.Application.ExitThread();
         }
 
         private void mnuLogin_Click(object sender, EventArgs e)

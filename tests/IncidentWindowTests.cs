@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Net.Sockets;
 using System.Text;
 using System.Windows.Forms;
@@ -76,6 +77,61 @@ namespace EvdaTra.CallCenter.GUI.WinApp.Tests
 
 			_program.WaitFor(() => ProgramFixture.Field<TextBox>(OpenDocument(), "txtCALL_NAME").Text == "ผู้แจ้ง ทดสอบ");
 			Assert.Equal("021234567", _program.Run(() => ProgramFixture.Field<TextBox>(OpenDocument(), "txtCALL_NUMBER").Text));
+		}
+
+		/// <summary>A left click on a control, as the program receives it from the window system.</summary>
+		private static void Click(Control control, Point at)
+		{
+			foreach (int msg in new[] { 0x201, 0x202 })
+				ProgramFixture.Call(control, "WndProc", Message.Create(control.Handle, msg, (IntPtr)(msg == 0x201 ? 1 : 0), (IntPtr)((at.Y << 16) | at.X)));
+		}
+
+		[Fact]
+		public void MousePickFromALookupListKeepsTheEntryAndSavesItOnLeave()
+		{
+			FormDocument doc = NewCall();
+			textBoxAutoComplete channel = ProgramFixture.Field<textBoxAutoComplete>(doc, "txtCALL_CHANNEL");
+			ListBox list = ProgramFixture.Field<ListBox>(doc, "ddlCALL_CHANNEL");
+			_program.Messages.Clear();
+
+			string picked = _program.Run(() =>
+			{
+				channel.Focus();
+				channel.Text = "1";
+				ProgramFixture.Field<Button>(channel, "btnShowDDL").PerformClick();
+				Click(list, list.GetItemRectangle(0).Location + new Size(5, 3));
+				ProgramFixture.Field<TextBox>(doc, "txtCALL_NAME").Focus();
+				return list.Items[0].ToString();
+			});
+
+			Assert.Equal(picked, _program.Run(() => channel.Text));
+			Assert.Equal(picked, new ObjEvent(doc.eventID).CallChannelCode);
+			Assert.Empty(_program.Messages);
+		}
+
+		[Fact]
+		public void PickedDataFileIsTheOneTheEventListsShow()
+		{
+			string archive = "ITEMS2_" + DateTime.Now.ToString("yyyyMM") + ".mdb";
+			AccessDB db = new AccessDB(archive);
+			db.sendDBCommand("INSERT INTO TB_ITEMS_FORM_EVENT (EVENT_ID, CALL_DATE, STATUS) VALUES (?,?,?)", "10-ARCHIVED", "2026-12-01 10:00:00", "1");
+			db.sendDBCommand("INSERT INTO TB_ITEMS_FORM_SERVICE (SERVICE_ID, EVENT_ID, STATUS) VALUES (?,?,?)", "S-ARCHIVED", "10-ARCHIVED", "1");
+			db.sendDBCommand("INSERT INTO TB_ITEMS_FORM_DISPATCH (DISPATCH_ID, SERVICE_ID, STATUS) VALUES (?,?,?)", "D-ARCHIVED", "S-ARCHIVED", "1");
+			ComboBox files = ProgramFixture.Field<ComboBox>(_program.Main, "ddlItemsDb");
+			ListView open = ProgramFixture.Field<ListView>(GlobalAccess.frmEventList, "lvwEventList");
+			try
+			{
+				_program.Run(() => files.SelectedIndex = files.FindStringExact(archive));
+
+				Assert.Equal(archive, GlobalAccess.dbFileName);
+				Assert.True(_program.Run(() => open.Items.ContainsKey("10-ARCHIVED")));
+			}
+			finally
+			{
+				_program.Run(() => files.SelectedIndex = files.FindStringExact("ITEMS2.mdb"));
+				db.sendDBCommand("DELETE FROM TB_ITEMS_FORM_EVENT WHERE EVENT_ID = ?", "10-ARCHIVED");
+			}
+			Assert.False(_program.Run(() => open.Items.ContainsKey("10-ARCHIVED")));
 		}
 
 		[Fact]

@@ -1,4 +1,5 @@
 using System;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -88,6 +89,30 @@ namespace EvdaTra.CallCenter.GUI.WinApp.Tests
 			ObjConfig config = new ObjConfig();
 			Assert.Equal("201", config.SIP_USER);
 			Assert.Equal("30", config.INT_UPLOAD);
+		}
+	}
+
+	/// <summary>File → Exit, on a program of its own (it ends the program's message loop).</summary>
+	public class ExitTests
+	{
+		[Fact]
+		public void ExitEndsTheWorkerThreadsAndTheMessageLoop()
+		{
+			ProgramFixture program = new ProgramFixture();
+			try
+			{
+				Thread[] workers = { ProgramFixture.Field<Thread>(program.Main, "trdChkConnection"), ProgramFixture.Field<Thread>(program.Main, "trdChkEMSEventRequest") };
+
+				program.Run(() => ProgramFixture.Call(program.Main, "mnuExit_Click", program.Main, EventArgs.Empty));
+
+				foreach (Thread worker in workers)
+					Assert.True(worker.Join(5000));
+				Assert.True(program.Main.IsDisposed);
+			}
+			finally
+			{
+				program.Server.Dispose();
+			}
 		}
 	}
 }
