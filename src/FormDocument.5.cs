@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Configuration;
 using System.Data.OleDb;
 using System.Drawing;
 using System.Windows.Forms;
@@ -339,7 +340,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
                     if (_objDispatch.A2_1_2 != "" && _objDispatch.A2_1_2 != null)
                     {
                         WSComm _webWS = new WSComm();
-                        string strUrl = "http://ws.example/ITEMS_OPE_REST_WS/OpeService.svc/opeUpdated" +
+                        string strUrl = ConfigurationSettings.AppSettings["OpeRestWS"] + "/ITEMS_OPE_REST_WS/OpeService.svc/opeUpdated" +
                                                     "?ope_id=" + _globalUtil.DisplayNumber(_objDispatch.DispatchID) +
                                                     "&appid=YOUR_APP_ID&key=YOUR_API_KEY";
                         string http = _webWS.HttpGet(strUrl);

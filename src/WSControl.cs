@@ -175,14 +175,15 @@ namespace EvdaTra.CallCenter.GUI.WinApp
         }
 
         /// <summary>
-        /// Sends the operation order of a dispatch to its unit; 0 when it could not be sent.
+        /// Sends the operation order of a dispatch to its unit; 0 when it could not be sent. The dispatch is found by
+        /// its ID alone: the document passes its last service, which need not be the dispatch's.
         /// </summary>
         public int SendMobileOperation(string eventID, string serviceID, string dispatchID)
         {
             if (!GlobalAccess.onlineStatus) return 0;
 
             DataSet dsEvent = new AccessDB(GlobalAccess.dbFileName).reqDBQuery("SELECT * FROM TB_ITEMS_FORM_EVENT WHERE EVENT_ID = ?", eventID);
-            DataSet dsDispatch = new AccessDB(GlobalAccess.dbFileName).reqDBQuery("SELECT * FROM TB_ITEMS_FORM_DISPATCH WHERE SERVICE_ID = ? AND DISPATCH_ID = ?", serviceID, dispatchID);
+            DataSet dsDispatch = new AccessDB(GlobalAccess.dbFileName).reqDBQuery("SELECT * FROM TB_ITEMS_FORM_DISPATCH WHERE DISPATCH_ID = ?", dispatchID);
             return (int)callUpload(new WSComm(), "reqInsertMobileOperation", dsEvent.Tables["Result"].Rows[0], dsDispatch.Tables["Result"].Rows[0], null);
         }
 

@@ -50,7 +50,10 @@ namespace EvdaTra.CallCenter.GUI.WinApp.Tests
 
 		private static void Type(Control box, string text)
 		{
-			box.Text = text;
+			if (box is textBoxAutoComplete)
+				((textBoxAutoComplete)box).Text = text;
+			else
+				box.Text = text;
 			typeof(Control).GetMethod("OnLeave", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
 				.Invoke(box, new object[] { EventArgs.Empty });
 		}
@@ -157,6 +160,69 @@ namespace EvdaTra.CallCenter.GUI.WinApp.Tests
 				GlobalAccess.frmEventList.ShowEventSendList();
 			});
 			Assert.True(_program.Run(() => !open.Items.ContainsKey(eventID) && waiting.Items.ContainsKey(eventID)));
+		}
+
+		/// <summary>
+		/// An incident with two services, a dispatch under each: the first dispatch, picked in the tree, gets a unit
+		/// and its order is sent.
+		/// </summary>
+		private FormDocument OrderSentFromTheFirstOfTwoServices()
+		{
+			FormDocument doc = NewCall();
+			_program.Messages.Clear();
+			_program.Run(() =>
+			{
+				// The call came in a minute ago (a call time in the current second counts as later than now).
+				Type(ProgramFixture.Field<MaskedTextBox>(doc, "txtCALL_DATE"), DateTime.Now.AddMinutes(-1).ToString("yyyy-MM-dd HH:mm:ss"));
+				ProgramFixture.Call(doc, "btnSendVehicle_Click", doc, EventArgs.Empty);
+				ProgramFixture.Call(doc, "btnSendVehicle_Click", doc, EventArgs.Empty);
+				TreeView tree = ProgramFixture.Field<TreeView>(doc, "treOpeList");
+				TreeNode first = tree.Nodes[0].Nodes[0].Nodes[0];
+				ProgramFixture.Call(doc, "treOpeList_NodeMouseClick", tree, new TreeNodeMouseClickEventArgs(first, MouseButtons.Left, 1, 0, 0));
+				Type(ProgramFixture.Field<textBoxAutoComplete>(doc, "txtA5_1_1"), "รถพยาบาล 1 (V001) [1000001]");
+				ProgramFixture.Call(doc, "btnSendCommand_Click", doc, EventArgs.Empty);
+			});
+			return doc;
+		}
+
+		private static ObjDispatch DispatchOf(FormDocument doc)
+		{
+			return ProgramFixture.Field<ObjDispatch>(doc, "_objDispatch");
+		}
+
+		[Fact]
+		public void OrderOfADispatchUnderTheFirstOfTwoServicesLandsOnTheServer()
+		{
+			FormDocument doc = OrderSentFromTheFirstOfTwoServices();
+
+			string dispatchID = DispatchOf(doc).DispatchID;
+			Assert.NotEqual(ProgramFixture.Field<ObjService>(doc, "_objService").ServiceID, DispatchOf(doc).ServiceID);
+			Assert.Contains("ข้อมูลคำสั่งปฏิบัติการไปยังชุดปฏิบัติการเรียบร้อย", _program.Messages);
+			AccessDB store = new AccessDB(_program.Server.Folder, "ems.db");
+			Assert.Equal("1000001", store.reqDBQuery("SELECT f.VALUE FROM UPLOADS u JOIN UPLOAD_FIELDS f ON f.UPLOAD_ID = u.UPLOAD_ID"
+				+ " JOIN UPLOAD_FIELDS o ON o.UPLOAD_ID = u.UPLOAD_ID WHERE u.METHOD = 'sendMobileOperation' AND o.NAME = 'inOPE_ID'"
+				+ " AND o.VALUE = ? AND f.NAME = 'inA5_1_1_CODE'", dispatchID).Tables["Result"].Rows[0][0]);
+		}
+
+		[Fact]
+		public void ProgressTheUnitReportsFillsTheDispatchTimesOnTheNextPoll()
+		{
+			FormDocument doc = OrderSentFromTheFirstOfTwoServices();
+			string dispatchID = DispatchOf(doc).DispatchID;
+			AccessDB store = new AccessDB(_program.Server.Folder, "ems.db");
+			store.sendDBCommand("INSERT INTO OPE_PROGRESS (OPE_ID, LEFT_BASE) VALUES (?,?)", dispatchID, "2026-12-14 10:05:00");
+
+			_program.Run(() => ProgramFixture.Call(doc, "btnSyncCommand_Click", doc, EventArgs.Empty));
+
+			Assert.Equal("2026-12-14 10:05:00", _program.Run(() => ProgramFixture.Field<MaskedTextBox>(doc, "txtA2_1_3").Text));
+			Assert.Equal(Color.Green, _program.Run(() => ProgramFixture.Field<Panel>(doc, "panSyncCommand").BackColor));
+			Assert.Equal("2026-12-14 10:05:00", new ObjDispatch("", dispatchID).A2_1_3);
+			Assert.Equal("", new ObjDispatch("", dispatchID).A2_1_4);
+
+			store.sendDBCommand("UPDATE OPE_PROGRESS SET AT_SCENE = ? WHERE OPE_ID = ?", "2026-12-14 10:15:00", dispatchID);
+			_program.Run(() => ProgramFixture.Call(doc, "timChkVehStatus_Tick", doc, EventArgs.Empty));
+
+			Assert.Equal("2026-12-14 10:15:00", new ObjDispatch("", dispatchID).A2_1_4);
 		}
 
 		[Fact]

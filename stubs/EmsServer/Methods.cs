@@ -66,6 +66,25 @@ namespace EmsServer
 			Add("GetDocumentPart", new[] { "sFile", "indx" }, v => DocPart(Doc(v[0]), int.Parse(v[1], CultureInfo.InvariantCulture)));
 		}
 
+		/// <summary>
+		/// A dispatch's progress as its mobile unit reports it: "ope_id;unit;order time;left base;at the scene;left the
+		/// scene;at the hospital;back at base", from the order received by sendMobileOperation and the unit's times in
+		/// OPE_PROGRESS (empty for a stage not yet reported); "" when no order was received for the dispatch.
+		/// </summary>
+		public string OpeUpdated(string opeID)
+		{
+			string id = (opeID ?? "").Replace("-", "");
+			DataTable order = _store.Query("SELECT u.RECEIVED, (SELECT VALUE FROM UPLOAD_FIELDS WHERE UPLOAD_ID = u.UPLOAD_ID"
+				+ " AND NAME = 'inA5_1_1_CODE') FROM UPLOADS u JOIN UPLOAD_FIELDS f ON f.UPLOAD_ID = u.UPLOAD_ID"
+				+ " WHERE u.METHOD = 'sendMobileOperation' AND f.NAME = 'inOPE_ID' AND f.VALUE = ? ORDER BY u.UPLOAD_ID DESC", id);
+			if (order.Rows.Count == 0)
+				return "";
+			DataTable progress = _store.Query("SELECT LEFT_BASE, AT_SCENE, LEFT_SCENE, AT_HOSPITAL, BACK_AT_BASE FROM OPE_PROGRESS"
+				+ " WHERE OPE_ID = ?", id);
+			object[] times = progress.Rows.Count == 0 ? new object[5] : progress.Rows[0].ItemArray;
+			return string.Join(";", new object[] { id, order.Rows[0][1], order.Rows[0][0] }.Concat(times).Select(v => v as string ?? ""));
+		}
+
 		public bool Has(string method)
 		{
 			return _table.ContainsKey(method) || method == "sendMobileOperation" || Array.IndexOf(Uploads, method) >= 0;

@@ -1,5 +1,6 @@
 // Stand-in for the central EMS SOAP server: answers SOAP 1.1 document/literal wrapped requests (namespace
-// http://tempuri.org/) on http://127.0.0.1:<port>/ for every service URL; the body element names the method.
+// http://tempuri.org/) on http://127.0.0.1:<port>/ for every service URL; the body element names the method. It also
+// answers the mobile units' REST service: GET .../ITEMS_OPE_REST_WS/OpeService.svc/opeUpdated?ope_id=<dispatch>.
 // Start: mono EmsServer.exe [port]   (default port 18080; store ems.db and folder files/ beside the program)
 using System;
 using System.Collections.Generic;
@@ -35,9 +36,17 @@ namespace EmsServer
 			{
 				HttpListenerContext ctx = listener.GetContext();
 				byte[] answer;
+				string type = "text/xml; charset=utf-8";
 				try
 				{
-					answer = Answer(ctx.Request.InputStream, methods);
+					if (ctx.Request.HttpMethod == "GET" && ctx.Request.Url.AbsolutePath.EndsWith("/OpeService.svc/opeUpdated"))
+					{
+						// The mobile units' REST service: its answer wraps the data in 24 characters before and 3 after.
+						answer = Encoding.UTF8.GetBytes("{ \"opeUpdatedResult\" : \"" + methods.OpeUpdated(ctx.Request.QueryString["ope_id"]) + "\" }");
+						type = "application/json; charset=utf-8";
+					}
+					else
+						answer = Answer(ctx.Request.InputStream, methods);
 				}
 				catch (Exception ex)
 				{
@@ -47,7 +56,7 @@ namespace EmsServer
 				}
 				try
 				{
-					ctx.Response.ContentType = "text/xml; charset=utf-8";
+					ctx.Response.ContentType = type;
 					ctx.Response.ContentLength64 = answer.Length;
 					ctx.Response.OutputStream.Write(answer, 0, answer.Length);
 					ctx.Response.Close();
