@@ -351,14 +351,13 @@ namespace EvdaTra.CallCenter.GUI.WinApp
         }
 
         /// <summary>
-        /// The newest revise time kept in a local table, "" when it is empty. Management links keep
-        /// it in REVISED_DATETIME; STD_ROLE in both columns (its update and insert differ).
+        /// The newest revise time kept in a local table, "" when it is empty. Management links and
+        /// STD_ROLE keep it in REVISED_DATETIME.
         /// </summary>
         private string lastRevised(string dbFile, string table, bool mng)
         {
             string[] columns = { "REVISE_DATETIME" };
-            if (table.StartsWith("MNG_")) columns = new string[] { "REVISED_DATETIME" };
-            if (table == "STD_ROLE") columns = new string[] { "REVISED_DATETIME", "REVISE_DATETIME" };
+            if (table.StartsWith("MNG_") || table == "STD_ROLE") columns = new string[] { "REVISED_DATETIME" };
             string localTable = mng ? table : table.Replace("_L", "");
 
             string last = "";

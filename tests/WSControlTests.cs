@@ -100,6 +100,13 @@ namespace EvdaTra.CallCenter.GUI.WinApp.Tests
 			_control.updateMngDataRound();
 
 			Assert.Equal("U900", Local("ITEMS2mng.mdb", "SELECT STD_OPERATION_UNIT_ID FROM MNG_VEHICLE_TO_OPE_UNIT WHERE STD_VEHICLE_ID = ?", "V900").Rows[0][0]);
+
+			// A role changed on the server later arrives in the next round.
+			new AccessDB(_server.Folder, "ems.db").sendDBCommand("UPDATE STD_ROLE SET ROLENAME = ?, REVISED_DATETIME = ? WHERE STD_ROLE_ID = ?",
+				"changed", "2030-01-02 00:00:00", "R1001");
+			_control.updateMngDataRound();
+
+			Assert.Equal("changed", Local("ITEMS2mng.mdb", "SELECT ROLENAME FROM STD_ROLE WHERE STD_ROLE_ID = ?", "R1001").Rows[0][0]);
 		}
 
 		[Fact]

@@ -29,8 +29,9 @@ namespace System.Data.OleDb
 		}
 
 		/// <summary>
-		/// 'text' and "text" become one '...' literal token, [name] a "name" token (with any .parts
+		/// 'text' and "text" become one '...' literal token, [name] a `name` token (with any .parts
 		/// joined on: [t].[c], t.c, 12.5), a run of white space one blank; anything else is one char.
+		/// SQLite reads `name` as a name only, so an unknown one is an error, as in Jet.
 		/// </summary>
 		static List<string> Tokens(string s)
 		{
@@ -68,7 +69,7 @@ namespace System.Data.OleDb
 								if (s[j] == ']') j++;   // ]] is one ]
 								name += s[j];
 							}
-							v.Append('"').Append(name.Replace("\"", "\"\"")).Append('"');
+							v.Append('`').Append(name.Replace("`", "``")).Append('`');
 							j++;
 						}
 						else
@@ -108,7 +109,7 @@ namespace System.Data.OleDb
 				string call = Function(name.ToUpperInvariant(), inner);
 				if (call != null)
 					u[u.Count - 1] = call;
-				else if (name.Length > 0 && (IsWordChar(name[0]) || name[0] == '"'))
+				else if (name.Length > 0 && (IsWordChar(name[0]) || name[0] == '`'))
 					u[u.Count - 1] = name + "(" + Join(inner) + ")";
 				else
 					u.Add("(" + Join(inner) + ")");
@@ -197,7 +198,7 @@ namespace System.Data.OleDb
 				List<string> item = u.GetRange(start, k - start).FindAll(s => s != " ");
 				named.AddRange(u.GetRange(start, k - start));
 				bool plain = item.Count == 0 || item[item.Count - 1] == "*"
-					|| item.Count == 1 && (IsWordChar(item[0][0]) || item[0][0] == '"') && !item[0].EndsWith(")");
+					|| item.Count == 1 && (IsWordChar(item[0][0]) || item[0][0] == '`') && !item[0].EndsWith(")");
 				if (!plain && !item.Exists(s => Is(s, "AS")))
 					named.Add(" AS Expr" + (1000 + col) + " ");
 				col++;
