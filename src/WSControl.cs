@@ -32,6 +32,16 @@ namespace EvdaTra.CallCenter.GUI.WinApp
         /// <summary>
         /// Upload parameters (upper case, without the "in" prefix) whose local field has another
         /// name. A name ending in CODE stands for the code of that field's "[code] . name" text.
+        /// A0_1_1 is the main syndrome, A1_1_1/A1_1_2 the caller, the A1_1_1 and A2_1_1 codes the call
+        /// channel; A3_1_x in the A/B/FR forms and A7_1_1 in the dispatch form are the patient.
+        /// The program keeps no value for these, which go empty: event and dispatch forms checkedS,
+        /// a0_2_1 and its code, a1_2_1-a1_2_8, a1_4_1-a1_4_2, a1_5_1, a3_2_1, a7_1_2, a7_2_1-a7_2_6,
+        /// A7_1_7, A7_2_7, A7_2_4 code, A5_2_xDEP (the event form also leaves the dispatch and patient
+        /// slots empty: it goes once per event); A, B and FR forms CHECK_OUTS, ENABLE_FLAGS, A0_1_2,
+        /// A1_1_3-A1_1_4, A1_1_5_CODESINVARCHAR2, A1_2_x-A1_5_x with their codes, A3_1_4, A3_0nn-A3_9_n,
+        /// A4_x with their codes, A5_4_x-A5_6_x, A6_0_x, A6_1_9, A6_2_1, the OTHERHOSPITALS; RVP
+        /// BrokenAccident, Operation, ChassisNo, PolicyNo, Sex, VictimNo; mobile order inVIC_ID,
+        /// inA1_4_1, inA1_4_2.
         /// </summary>
         static readonly Dictionary<string, string> fieldAlias = new Dictionary<string, string>
         {
@@ -45,7 +55,11 @@ namespace EvdaTra.CallCenter.GUI.WinApp
             { "ACCPLACE", "ADDRESS_OTHER" }, { "TIMETOPALCE", "A2_1_4" }, { "TIMEOUTPLACE", "A2_1_5" },
             { "TIMETOHOS", "A2_1_6" }, { "CARPROV", "A9_1_3_CODE" }, { "PREFIX", "PATIENT_TNAME" },
             { "FNAME", "PATIENT_FNAME" }, { "LNAME", "PATIENT_LNAME" }, { "IDCARD", "PID" }, { "HN", "A7_1_3" },
-            { "HOSPITALREFER", "A7_1_4_CODE" }, { "OPERATEUNIT", "A5_1_6_CODE" }
+            { "HOSPITALREFER", "A7_1_4_CODE" }, { "OPERATEUNIT", "A5_1_6_CODE" },
+            { "A0_1_1", "CBD_MAIN_CODE" }, { "A1_1_1", "CALL_NAME" }, { "A1_1_2", "CALL_NUMBER" },
+            { "A1_1_1_CODE", "CALL_CHANNEL_CODE" }, { "A2_1_1_CODE", "CALL_CHANNEL_CODE" },
+            { "A3_1_1", "PATIENT_NAME" }, { "A3_1_1_TITLE", "PATIENT_TNAME" }, { "A3_1_1_FIRST", "PATIENT_FNAME" },
+            { "A3_1_1_LAST", "PATIENT_LNAME" }, { "A3_1_2", "AGE" }, { "A3_1_3", "PID" }, { "A7_1_1", "PATIENT_NAME" }
         };
 
         public void startSendClosedEvent()
