@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Net.Sockets;
 using System.Text;
 using System.Windows.Forms;
@@ -223,6 +224,27 @@ namespace EvdaTra.CallCenter.GUI.WinApp.Tests
 			_program.Run(() => ProgramFixture.Call(doc, "timChkVehStatus_Tick", doc, EventArgs.Empty));
 
 			Assert.Equal("2026-12-14 10:15:00", new ObjDispatch("", dispatchID).A2_1_4);
+		}
+
+		[Fact]
+		public void CbdPickOfASeededCodeSavesTheIdcAndOpensThePreArrivalInstructionInItsColour()
+		{
+			FormDocument doc = NewCall();
+
+			_program.Run(() =>
+			{
+				Type(ProgramFixture.Field<textBoxAutoComplete>(doc, "txtCBD_MAIN"), "[6] . เจ็บแน่นทรวงอก");
+				ProgramFixture.Call(doc, "btnCBD_IDC_Click", doc, EventArgs.Empty);
+				Form picker = ProgramFixture.Field<Form>(doc, "frmCBD");
+				ProgramFixture.Field<TextBox>(picker, "txtCode").Text = "6แดง1";
+				((Button)picker.AcceptButton).PerformClick();
+			});
+
+			_program.WaitFor(() => Application.OpenForms.OfType<FormPreArrivalInstruction>().Any());
+			TextBox banner = _program.Run(() => ProgramFixture.Field<TextBox>(Application.OpenForms.OfType<FormPreArrivalInstruction>().Last(), "txtCBDCode"));
+			Assert.Equal(ColorTranslator.FromHtml("#CC0000"), _program.Run(() => banner.BackColor));
+			Assert.Equal(" รหัสคัดกรองผู้ป่วย : 6 แดง 1", _program.Run(() => banner.Text));
+			Assert.Equal("[6แดง1] . หมดสติ ไม่หายใจ", new ObjEvent(doc.eventID).IDCCode);
 		}
 
 		[Fact]

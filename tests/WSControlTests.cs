@@ -52,10 +52,10 @@ namespace EvdaTra.CallCenter.GUI.WinApp.Tests
 			string[] ids = { "E" + id, "S" + id, "D" + id, "P" + id };
 			AccessDB db = new AccessDB("ITEMS2.mdb");
 			db.sendDBCommand("INSERT INTO TB_ITEMS_FORM_EVENT (EVENT_ID, CALL_DATE, CBD_MAIN_CODE, IDC_CODE, CHANGWAT_CODE, ADDRESS_OTHER, STATUS, LAT, LNG, CALL_NUMBER)"
-				+ " VALUES (?,?,?,?,?,?,?,?,?,?)", ids[0], "2026-12-01 10:00:00", "[25] . อุบัติเหตุยานยนต์", "[25R1] . -", "[10] . กรุงเทพมหานคร", "ถนนหนึ่ง", status, "13.7", "100.5", "0811110001");
+				+ " VALUES (?,?,?,?,?,?,?,?,?,?)", ids[0], "2026-12-01 10:00:00", "[25] . อุบัติเหตุยานยนต์", "[25เหลือง1] . -", "[10] . กรุงเทพมหานคร", "ถนนหนึ่ง", status, "13.7", "100.5", "0811110001");
 			db.sendDBCommand("INSERT INTO TB_ITEMS_FORM_SERVICE (SERVICE_ID, EVENT_ID, STATUS) VALUES (?,?,?)", ids[1], ids[0], "1");
 			db.sendDBCommand("INSERT INTO TB_ITEMS_FORM_DISPATCH (DISPATCH_ID, SERVICE_ID, STATUS, A5_1_1, A5_1_5, RC_CODE) VALUES (?,?,?,?,?,?)",
-				ids[2], ids[1], "1", "รถหนึ่ง (V1) [V001]", "1", "[R1] . -");
+				ids[2], ids[1], "1", "รถหนึ่ง (V1) [V001]", "1", "[25แดง1] . -");
 			db.sendDBCommand("INSERT INTO TB_ITEMS_FORM_PATIENT (PATIENT_ID, SERVICE_ID, STATUS, PATIENT_FNAME, A9_1_1, A9_1_2) VALUES (?,?,?,?,?,?)",
 				ids[3], ids[1], "1", "สมชาย", "กข", "1234");
 			return ids;
@@ -70,11 +70,11 @@ namespace EvdaTra.CallCenter.GUI.WinApp.Tests
 
 			foreach (string table in new[] { "EVENT", "SERVICE", "DISPATCH" })
 				Assert.Equal("3", Local("ITEMS2.mdb", "SELECT STATUS FROM TB_ITEMS_FORM_" + table).Rows[0][0]);
-			Assert.Equal("25R1", Uploaded("InsertEvent_02", "tre_ids", ids[0], "a4_1_1_IDC_CodeS"));
+			Assert.Equal("25เหลือง1", Uploaded("InsertEvent_02", "tre_ids", ids[0], "a4_1_1_IDC_CodeS"));
 			Assert.Equal("0811110001", Uploaded("InsertEvent_02", "tre_ids", ids[0], "a1_1_2S"));
 			Assert.Equal("V001", Uploaded("InsertDispatchForm_05", "vic_ids", ids[3], "A5_1_1_CODES"));
 			// The dispatch went out at ALS level: form A; and a road accident also goes to the RVP.
-			Assert.Equal("R1", Uploaded("InsertAForm_03", "OPE_IDS", ids[2], "RC_CODES"));
+			Assert.Equal("25แดง1", Uploaded("InsertAForm_03", "OPE_IDS", ids[2], "RC_CODES"));
 			Assert.Equal("สมชาย", Uploaded("InsertAForm_03", "VIC_IDS", ids[3], "A3_1_1_FIRSTS"));
 			Assert.Equal("กข 1234", Uploaded("InsertACCIDENT_02", "VICTIM_IDS", ids[3], "CarLicense"));
 		}
