@@ -265,11 +265,14 @@ namespace EvdaTra.CallCenter.GUI.WinApp.Tests
 		[Fact]
 		public void CallAcceptedInTheWebMapOpensADocumentForIt()
 		{
-			_program.Run(() =>
-			{
-				GlobalAccess.frmMap.setCookie("emscallcenter", "2401002");
-				ProgramFixture.Call(GlobalAccess.frmMap, "timChkCookie_Tick", GlobalAccess.frmMap, EventArgs.Empty);
-			});
+			// Set as the map page would, from another process (the README's command).
+			string mapUrl = ProgramFixture.Field<string>(GlobalAccess.frmMap, "_strUri_Map");
+			string lib = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "libwininet.so");
+			using (System.Diagnostics.Process python = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("python3",
+				"-c \"import ctypes; ctypes.CDLL('" + lib + "').InternetSetCookie(b'" + mapUrl + "', b'emscallcenter', b'2401002')\"") { UseShellExecute = false }))
+				python.WaitForExit();
+
+			_program.Run(() => ProgramFixture.Call(GlobalAccess.frmMap, "timChkCookie_Tick", GlobalAccess.frmMap, EventArgs.Empty));
 			Assert.Equal("0833333333", _program.Run(() => _program.Main.ReqPHONE));
 
 			_program.WaitFor(() => OpenDocument() != null && EventOf(OpenDocument()).WS_REQ_ID == "2401002");
