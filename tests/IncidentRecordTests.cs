@@ -40,23 +40,5 @@ namespace EvdaTra.CallCenter.GUI.WinApp.Tests
                 Assert.Equal(p.Name + " O'Neil", p.GetValue(loaded));
             Assert.Equal(service.ServiceID, loaded.ServiceID);
         }
-
-        [Fact]
-        public void RemovedPatientIsLeftOutOfTheServicePatients()
-        {
-            ObjService service = new ObjService(NewEvent().EventID);
-            ObjPatient kept = new ObjPatient(service.ServiceID);
-            string removedID = new ObjPatient(service.ServiceID).PatientID;
-            // Removed as the patient node's menu does it: load, STATUS "4", save.
-            ObjPatient removed = new ObjPatient(service.ServiceID, removedID);
-            removed.STATUS = "4";
-            removed.SavePatientData();
-
-            service.LoadServicePatient();
-
-            string[] listed = service.DSPatient.Tables["Result"].Rows.Cast<DataRow>()
-                .Select(r => r["PATIENT_ID"].ToString()).ToArray();
-            Assert.Equal(new[] { kept.PatientID }, listed);
-        }
     }
 }

@@ -175,6 +175,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp.Tests
 			{
 				// The call came in a minute ago (a call time in the current second counts as later than now).
 				Type(ProgramFixture.Field<MaskedTextBox>(doc, "txtCALL_DATE"), DateTime.Now.AddMinutes(-1).ToString("yyyy-MM-dd HH:mm:ss"));
+				Type(ProgramFixture.Field<TextBox>(doc, "txtLOCATION"), "13.7,100.5");
 				ProgramFixture.Call(doc, "btnSendVehicle_Click", doc, EventArgs.Empty);
 				ProgramFixture.Call(doc, "btnSendVehicle_Click", doc, EventArgs.Empty);
 				TreeView tree = ProgramFixture.Field<TreeView>(doc, "treOpeList");
@@ -200,9 +201,11 @@ namespace EvdaTra.CallCenter.GUI.WinApp.Tests
 			Assert.NotEqual(ProgramFixture.Field<ObjService>(doc, "_objService").ServiceID, DispatchOf(doc).ServiceID);
 			Assert.Contains("ข้อมูลคำสั่งปฏิบัติการไปยังชุดปฏิบัติการเรียบร้อย", _program.Messages);
 			AccessDB store = new AccessDB(_program.Server.Folder, "ems.db");
-			Assert.Equal("1000001", store.reqDBQuery("SELECT f.VALUE FROM UPLOADS u JOIN UPLOAD_FIELDS f ON f.UPLOAD_ID = u.UPLOAD_ID"
+			Func<string, object> sent = field => store.reqDBQuery("SELECT f.VALUE FROM UPLOADS u JOIN UPLOAD_FIELDS f ON f.UPLOAD_ID = u.UPLOAD_ID"
 				+ " JOIN UPLOAD_FIELDS o ON o.UPLOAD_ID = u.UPLOAD_ID WHERE u.METHOD = 'sendMobileOperation' AND o.NAME = 'inOPE_ID'"
-				+ " AND o.VALUE = ? AND f.NAME = 'inA5_1_1_CODE'", dispatchID).Tables["Result"].Rows[0][0]);
+				+ " AND o.VALUE = ? AND f.NAME = ?", dispatchID, field).Tables["Result"].Rows[0][0];
+			Assert.Equal("1000001", sent("inA5_1_1_CODE"));
+			Assert.Equal("13.7,100.5", sent("inA2_1_1_LOC"));
 		}
 
 		[Fact]
@@ -244,7 +247,100 @@ namespace EvdaTra.CallCenter.GUI.WinApp.Tests
 			TextBox banner = _program.Run(() => ProgramFixture.Field<TextBox>(Application.OpenForms.OfType<FormPreArrivalInstruction>().Last(), "txtCBDCode"));
 			Assert.Equal(ColorTranslator.FromHtml("#CC0000"), _program.Run(() => banner.BackColor));
 			Assert.Equal(" รหัสคัดกรองผู้ป่วย : 6 แดง 1", _program.Run(() => banner.Text));
+			Assert.Equal("[6แดง1] . หมดสติ ไม่หายใจ", _program.Run(() => ProgramFixture.Field<textBoxAutoComplete>(doc, "txtIDC").Text));
 			Assert.Equal("[6แดง1] . หมดสติ ไม่หายใจ", new ObjEvent(doc.eventID).IDCCode);
+		}
+
+		private static TreeNode Node(TreeView tree, string name)
+		{
+			return tree.Nodes.Find(name, true)[0];
+		}
+
+		[Fact]
+		public void OperationTreeMenusAddAndRemoveAndADraggedPatientMovesToTheOtherService()
+		{
+			FormDocument doc = NewCall();
+			TreeView tree = ProgramFixture.Field<TreeView>(doc, "treOpeList");
+			_program.Answer = DialogResult.Yes;
+			Action<TreeNode> hover = node => ProgramFixture.Call(doc, "treOpeList_NodeMouseHover", tree, new TreeNodeMouseHoverEventArgs(node));
+			string[] ids = _program.Run(() =>
+			{
+				// A service (with a patient and a dispatch) from the event's menu, a second patient from the service's.
+				ProgramFixture.Call(doc, "mnuNodeEventAddService_Click", doc, EventArgs.Empty);
+				TreeNode service = tree.Nodes[0].Nodes[0];
+				string removed = service.Nodes.Cast<TreeNode>().First(n => n.Name.StartsWith("pat")).Name;
+				hover(service);
+				ProgramFixture.Call(doc, "mnuNodeServiceAddPatient_Click", doc, EventArgs.Empty);
+				string moved = ProgramFixture.Field<ObjPatient>(doc, "_objPatient").PatientID;
+				hover(Node(tree, removed));
+				ProgramFixture.Call(doc, "mnuNodePatientRemove_Click", doc, EventArgs.Empty);
+				ProgramFixture.Call(doc, "mnuNodeEventAddService_Click", doc, EventArgs.Empty);
+				string other = ProgramFixture.Field<ObjService>(doc, "_objService").ServiceID;
+
+				// The patient is opened, then dragged onto the other service, as the tree receives the drop.
+				TreeNode patient = Node(tree, "pat" + moved);
+				ProgramFixture.Call(doc, "treOpeList_NodeMouseClick", tree, new TreeNodeMouseClickEventArgs(patient, MouseButtons.Left, 1, 0, 0));
+				Point drop = tree.PointToScreen(Node(tree, "ser" + other).Bounds.Location + new Size(5, 3));
+				ProgramFixture.Call(doc, "treOpeList_DragDrop", tree, new DragEventArgs(new DataObject(patient), 0, drop.X, drop.Y, DragDropEffects.Move, DragDropEffects.Move));
+				return new[] { service.Name.Substring(3), removed.Substring(3), moved, other };
+			});
+
+			AccessDB db = new AccessDB(GlobalAccess.dbFileName);
+			Func<string, string> serviceOf = patient => db.reqDBQuery("SELECT SERVICE_ID FROM TB_ITEMS_FORM_PATIENT WHERE PATIENT_ID = ?", patient).Tables["Result"].Rows[0][0].ToString();
+			Assert.Equal("4", db.reqDBQuery("SELECT STATUS FROM TB_ITEMS_FORM_PATIENT WHERE PATIENT_ID = ?", ids[1]).Tables["Result"].Rows[0][0]);
+			Assert.Equal(ids[3], serviceOf(ids[2]));
+			Assert.Equal(2, db.reqDBQuery("SELECT * FROM TB_ITEMS_FORM_SERVICE WHERE EVENT_ID = ?", doc.eventID).Tables["Result"].Rows.Count);
+			Assert.True(_program.Run(() => Node(tree, "pat" + ids[2]).Parent.Name == "ser" + ids[3] && tree.Nodes.Find("pat" + ids[1], true).Length == 0));
+		}
+
+		[Fact]
+		public void DispatchLogListsEachLineNewestFirstWithTimeAndOperatorAndSavesIt()
+		{
+			FormDocument doc = NewCall();
+			TextBox input = ProgramFixture.Field<TextBox>(doc, "txtDispatchDetailInput");
+
+			_program.Run(() =>
+			{
+				foreach (string line in new[] { "first line", "second line" })
+				{
+					input.Text = line;
+					typeof(Control).GetMethod("OnKeyPress", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+						.Invoke(input, new object[] { new KeyPressEventArgs('\r') });
+				}
+			});
+
+			string log = _program.Run(() => ProgramFixture.Field<RichTextBox>(doc, "txtDispatchDetail").Text);
+			Assert.Matches(@"^\[\d{4}-\d\d-\d\d \d\d:\d\d:\d\d\]\nสมชาย ใจดี : second line\n\[[^]]+\]\nสมชาย ใจดี : first line\n$", log);
+			Assert.Equal(log, new ObjEvent(doc.eventID).DISPATCH_MEMO);
+			Assert.Equal("", _program.Run(() => input.Text));
+		}
+
+		[Fact]
+		public void SoftphoneRegistersAndADialledCallIsHeldTransferredAndHungUp()
+		{
+			FormSoftPhone phone = _program.Run(() => GlobalAccess.frmSoftPhone);
+			Func<string> status = () => ProgramFixture.Field<TextBox>(phone, "txtStatus").Text;
+			Action<string> press = button => _program.Run(() => ProgramFixture.Field<Button>(phone, button).PerformClick());
+			Func<Sipek.Common.IStateMachine> call = () => ProgramFixture.Field<Sipek.Common.IStateMachine>(phone, "_currentCall");
+			_program.WaitFor(() => status() == "Ready");
+
+			foreach (string button in new[] { "btn_Num1", "btn_Num2", "btn_Num3", "btn_call" })
+				press(button);
+			Assert.Equal("123", _program.Run(() => ProgramFixture.Field<TextBox>(phone, "tbx_ShowNumber").Text));
+			Assert.Equal(Sipek.Common.EStateId.ACTIVE, call().StateId);
+
+			press("btnHold");
+			Assert.True(call().IsHeld);
+			Assert.Equal("UnHold", _program.Run(status));
+			press("btnHold");
+			Assert.False(call().IsHeld);
+			Assert.Equal("Hold", _program.Run(status));
+			press("btnTransfer");
+			Assert.Equal("Transfered", _program.Run(status));
+			Sipek.Common.IStateMachine transferred = call();
+			press("btn_hangup");
+			Assert.Equal("Hang Up", _program.Run(status));
+			Assert.Equal(Sipek.Common.EStateId.NULL, transferred.StateId);
 		}
 
 		[Fact]

@@ -92,8 +92,8 @@ namespace EvdaTra.CallCenter.GUI.WinApp.Tests
 		}
 	}
 
-	/// <summary>File → Exit, on a program of its own (it ends the program's message loop).</summary>
-	public class ExitTests
+	/// <summary>Jobs that end the program's message loop or stop its server, each on a program of its own.</summary>
+	public class OwnProgramTests
 	{
 		[Fact]
 		public void ExitEndsTheWorkerThreadsAndTheMessageLoop()
@@ -112,6 +112,38 @@ namespace EvdaTra.CallCenter.GUI.WinApp.Tests
 			finally
 			{
 				program.Server.Dispose();
+			}
+		}
+
+		/// <summary>One round of the connection check, on a thread of its own as FormMain runs it, until the status bar shows it.</summary>
+		private static void ConnectionRound(ProgramFixture program, string shown)
+		{
+			Thread round = new Thread(() => ProgramFixture.Call(program.Main, "chkConnection"));
+			round.Start();
+			program.WaitFor(() => ProgramFixture.Field<ToolStripStatusLabel>(program.Main, "txtStatusOnline").Text == shown);
+			round.Abort();
+		}
+
+		[Fact]
+		public void ConnectionCheckShowsOfflineWhileTheServerIsDownAndOnlineOnceItIsBack()
+		{
+			ProgramFixture program = new ProgramFixture();
+			try
+			{
+				program.WaitFor(() => ProgramFixture.Field<ToolStripStatusLabel>(program.Main, "txtStatusOnline").Text == "Online");
+				program.Server.Dispose();
+				ConnectionRound(program, "Offline");
+				Assert.False(GlobalAccess.onlineStatus);
+
+				using (new EmsServerFixture())
+				{
+					ConnectionRound(program, "Online");
+					Assert.True(GlobalAccess.onlineStatus);
+				}
+			}
+			finally
+			{
+				program.Dispose();
 			}
 		}
 	}

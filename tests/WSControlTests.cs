@@ -112,18 +112,6 @@ namespace EvdaTra.CallCenter.GUI.WinApp.Tests
 		}
 
 		[Fact]
-		public void OperationOrderLandsOnTheServer()
-		{
-			string[] ids = Incident("1");
-
-			int sent = _control.SendMobileOperation(ids[0], ids[1], ids[2]);
-
-			Assert.True(sent > 0);
-			Assert.Equal("V001", Uploaded("sendMobileOperation", "inOPE_ID", ids[2], "inA5_1_1_CODE"));
-			Assert.Equal("13.7,100.5", Uploaded("sendMobileOperation", "inOPE_ID", ids[2], "inA2_1_1_LOC"));
-		}
-
-		[Fact]
 		public void ChangedServerFileIsDownloaded()
 		{
 			string offered = Path.Combine(_server.Folder, "files", "wsctrl-test.bin");
