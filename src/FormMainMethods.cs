@@ -338,8 +338,9 @@ namespace EvdaTra.CallCenter.GUI.WinApp
 
         private void mnuExit_Click(object sender, EventArgs e)
         {
-            // Closes first: FormClosing aborts the worker threads and ends the UI message loop.
-            Close();
+            // Closes every form first (FormClosing aborts the worker threads and ends the UI message
+            // loop), without validating each control of the docked incident windows as Mono's Close does.
+            System.Windows.Forms.Application.Exit();
             System.Windows.Forms.Application.ExitThread();
         }
 

@@ -112,7 +112,8 @@ namespace EvdaTra.CallCenter.GUI.WinApp.Tests
 
 		public void Dispose()
 		{
-			Run(() => Main.Close());
+			// As the operator leaves: File → Exit.
+			Run(() => Call(Main, "mnuExit_Click", Main, EventArgs.Empty));
 			Server.Dispose();
 		}
 	}
