@@ -370,18 +370,10 @@ namespace EvdaTra.CallCenter.GUI.WinApp
         /// </summary>
         private string lastRevised(string dbFile, string table, bool mng)
         {
-            string[] columns = { "REVISE_DATETIME" };
-            if (table.StartsWith("MNG_") || table == "STD_ROLE") columns = new string[] { "REVISED_DATETIME" };
+            string col = table.StartsWith("MNG_") || table == "STD_ROLE" ? "REVISED_DATETIME" : "REVISE_DATETIME";
             string localTable = mng ? table : table.Replace("_L", "");
-
-            string last = "";
-            foreach (string col in columns)
-            {
-                DataSet ds = new AccessDB(dbFile).reqDBQuery("SELECT MAX([" + col + "]) AS LAST_UPDATE FROM [" + localTable + "]");
-                string value = ds.Tables["Result"].Rows[0]["LAST_UPDATE"].ToString();
-                if (string.CompareOrdinal(value, last) > 0) last = value;
-            }
-            return last;
+            DataSet ds = new AccessDB(dbFile).reqDBQuery("SELECT MAX([" + col + "]) AS LAST_UPDATE FROM [" + localTable + "]");
+            return ds.Tables["Result"].Rows[0]["LAST_UPDATE"].ToString();
         }
 
         /// <summary>

@@ -45,14 +45,14 @@ namespace EvdaTra.CallCenter.GUI.WinApp.Tests
 			return t.Rows.Count == 0 ? null : t.Rows[0][0].ToString();
 		}
 
-		/// <summary>An incident in the given status: a road accident with one ALS dispatch and one patient.</summary>
-		private static string[] Incident(string status)
+		/// <summary>A finished incident: a road accident with one ALS dispatch and one patient.</summary>
+		private static string[] Incident()
 		{
 			string id = Guid.NewGuid().ToString("N").Substring(0, 12);
 			string[] ids = { "E" + id, "S" + id, "D" + id, "P" + id };
 			AccessDB db = new AccessDB("ITEMS2.mdb");
 			db.sendDBCommand("INSERT INTO TB_ITEMS_FORM_EVENT (EVENT_ID, CALL_DATE, CBD_MAIN_CODE, IDC_CODE, CHANGWAT_CODE, ADDRESS_OTHER, STATUS, LAT, LNG, CALL_NUMBER)"
-				+ " VALUES (?,?,?,?,?,?,?,?,?,?)", ids[0], "2026-12-01 10:00:00", "[25] . อุบัติเหตุยานยนต์", "[25เหลือง1] . -", "[10] . กรุงเทพมหานคร", "ถนนหนึ่ง", status, "13.7", "100.5", "0811110001");
+				+ " VALUES (?,?,?,?,?,?,?,?,?,?)", ids[0], "2026-12-01 10:00:00", "[25] . อุบัติเหตุยานยนต์", "[25เหลือง1] . -", "[10] . กรุงเทพมหานคร", "ถนนหนึ่ง", "2", "13.7", "100.5", "0811110001");
 			db.sendDBCommand("INSERT INTO TB_ITEMS_FORM_SERVICE (SERVICE_ID, EVENT_ID, STATUS) VALUES (?,?,?)", ids[1], ids[0], "1");
 			db.sendDBCommand("INSERT INTO TB_ITEMS_FORM_DISPATCH (DISPATCH_ID, SERVICE_ID, STATUS, A5_1_1, A5_1_5, RC_CODE) VALUES (?,?,?,?,?,?)",
 				ids[2], ids[1], "1", "รถหนึ่ง (V1) [V001]", "1", "[25แดง1] . -");
@@ -64,7 +64,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp.Tests
 		[Fact]
 		public void FinishedIncidentIsUploadedAndMarkedSent()
 		{
-			string[] ids = Incident("2");
+			string[] ids = Incident();
 
 			_control.sendClosedEventRound();
 
