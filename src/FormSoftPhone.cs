@@ -914,6 +914,8 @@ namespace EvdaTra.CallCenter.GUI.WinApp
             GlobalAccess.frmMain.ReqSTANDARD_ID = "";
             GlobalAccess.frmMain.ReqPHONE = CallerID;
             GlobalAccess.frmMain.ReqCELL_PHONE = "";
+            GlobalAccess.frmMain.ReqLAT = "";
+            GlobalAccess.frmMain.ReqLNG = "";
             GlobalAccess.frmInComingCall = new FormInComingCall(CallerID);
             GlobalAccess.frmInComingCall.ShowDialog();
         }

@@ -346,6 +346,8 @@ namespace EvdaTra.CallCenter.GUI.WinApp.Tests
 		[Fact]
 		public void IncomingCallRingsAndAcceptingItOpensADocumentWithTheCallersPhone()
 		{
+			// As an earlier accepted help request or map call leaves them.
+			_program.Run(() => { _program.Main.ReqLAT = "13.7380"; _program.Main.ReqLNG = "100.5610"; });
 			byte[] invite = Encoding.ASCII.GetBytes("INVITE sip:100@127.0.0.1 SIP/2.0\r\nFrom: <sip:0812345678@127.0.0.1>;tag=1\r\n"
 				+ "To: <sip:100@127.0.0.1>\r\nCall-ID: t1@127.0.0.1\r\nCSeq: 1 INVITE\r\n\r\n");
 			using (UdpClient phone = new UdpClient())
@@ -356,6 +358,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp.Tests
 			_program.Run(() => ProgramFixture.Field<Button>(GlobalAccess.frmInComingCall, "btn_call").PerformClick());
 
 			_program.WaitFor(() => OpenDocument() != null && EventOf(OpenDocument()).CallNumber == "0812345678");
+			Assert.Equal("", _program.Run(() => EventOf(OpenDocument()).Lat + EventOf(OpenDocument()).Lng));
 		}
 
 		[Fact]
