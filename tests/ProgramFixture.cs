@@ -40,6 +40,10 @@ namespace EvdaTra.CallCenter.GUI.WinApp.Tests
 				answering.Tick += AnswerMessageBoxes;
 				answering.Start();
 				Main = new FormMain();
+				// The sync threads' rounds are the WSControl tests' business; here they would race the tests. They go
+				// while still offline, in their wait, as a thread aborted inside a server call keeps its connection.
+				foreach (string sync in new[] { "trdCtrlSendToServer", "trdCtrlUpdateBasicData", "trdCtrlUpdateMngData", "trdCtrlAutoUpdate" })
+					Field<Thread>(Main, sync).Abort();
 				Main.Show();
 				ready.Set();
 				Application.Run(Main);
@@ -48,9 +52,6 @@ namespace EvdaTra.CallCenter.GUI.WinApp.Tests
 			thread.IsBackground = true;
 			thread.Start();
 			ready.WaitOne();
-			// The sync threads' rounds are the WSControl tests' business; here they would race the tests.
-			foreach (string sync in new[] { "trdCtrlSendToServer", "trdCtrlUpdateBasicData", "trdCtrlUpdateMngData", "trdCtrlAutoUpdate" })
-				Field<Thread>(Main, sync).Abort();
 			WaitFor(() => GlobalAccess.onlineStatus);
 		}
 
