@@ -548,7 +548,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
         private void btnRemove_Click(object sender, EventArgs e)
         {
             //ถ้าสามารถเข้าใช้งานฟอร์มนี้ได้อยู่
-            if (txtCALL_DATE.Enabled)
+            if (!_readOnly)
             {
                 //CHeck ก่อนว่าเป็นผู้ครอบครองอยู่หรือไม่
                 if (_globalUtil.isWhoHoldEvent(_objEvent.EventID, userId))

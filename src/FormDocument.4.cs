@@ -218,9 +218,9 @@ namespace EvdaTra.CallCenter.GUI.WinApp
 
 		private void btnFinish_Click(object sender, System.EventArgs e)
 		{
-			// Sending only goes ahead while the call date box is enabled; otherwise the button
-			// does nothing.
-			if (txtCALL_DATE.Enabled)
+			// Sending only goes ahead while the form is not read-only (_readOnly); otherwise the
+			// button does nothing.
+			if (!_readOnly)
 			{
 				// When another user holds the event, the holder is named and this user may still
 				// send. Declining disables every control on this form.

@@ -30,6 +30,8 @@ namespace EvdaTra.CallCenter.GUI.WinApp {
 
 		private bool _modKeyPress = false;
 
+		private bool _readOnly = false;
+
 		private string _formID = "";
 
 		TreeNode _nodeTemp = null;
@@ -514,11 +516,12 @@ namespace EvdaTra.CallCenter.GUI.WinApp {
 		}
 
 		/// <summary>
-		/// Puts the form into read-only mode. The save methods test txtCALL_DATE.Enabled as the
-		/// marker of that mode, so txtCALL_DATE must stay in this list.
+		/// Puts the form into read-only mode. The save methods test _readOnly as the marker of that
+		/// mode.
 		/// </summary>
 		private void disableAllControl()
 		{
+			_readOnly = true;
 			//*** Event Control ***//
 			txtCALL_DATE.Enabled = false;
 			txtCALL_CHANNEL.Enabled = false;
@@ -675,7 +678,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp {
 		private void SaveEventData()
 		{
 			// Saving is skipped silently in read-only mode.
-			if(txtCALL_DATE.Enabled)
+			if(!_readOnly)
 			{
 				//ถ้าคนที่ถือครองสิทธิ์ เป็นคนเดียวกัน บันทึกได้
 				if(_globalUtil.isWhoHoldEvent(_objEvent.EventID,userId))
@@ -715,7 +718,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp {
 		/// </summary>
 		private void SaveDispatchData()
 		{
-			if(txtCALL_DATE.Enabled)
+			if(!_readOnly)
 			{
 				//ถ้าคนที่ถือครองสิทธิ์ เป็นคนเดียวกัน บันทึกได้
 				if(_globalUtil.isWhoHoldEvent(_objEvent.EventID,userId))
@@ -751,7 +754,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp {
 		/// </summary>
 		private void SavePatientData()
 		{
-			if(txtCALL_DATE.Enabled)
+			if(!_readOnly)
 			{
 				//ถ้าคนที่ถือครองสิทธิ์ เป็นคนเดียวกัน บันทึกได้
 				if(_globalUtil.isWhoHoldEvent(_objEvent.EventID,userId))

@@ -376,6 +376,20 @@ namespace EvdaTra.CallCenter.GUI.WinApp.Tests
 
 			_program.WaitFor(() => OpenDocument() != null && EventOf(OpenDocument()).WS_REQ_ID == "2401002");
 			Assert.Equal("0833333333", _program.Run(() => EventOf(OpenDocument()).CallNumber));
+
+			// The map call leaves the accept flag set, so the next ring is answered at once and its incident replaces
+			// the map's while the alert shows; the map's is saved as it closes.
+			string mapEventID = _program.Run(() => OpenDocument().eventID);
+			byte[] invite = Encoding.ASCII.GetBytes("INVITE sip:100@127.0.0.1 SIP/2.0\r\nFrom: <sip:0812345679@127.0.0.1>;tag=2\r\n"
+				+ "To: <sip:100@127.0.0.1>\r\nCall-ID: t2@127.0.0.1\r\nCSeq: 1 INVITE\r\n\r\n");
+			using (UdpClient phone = new UdpClient())
+				phone.Send(invite, invite.Length, "127.0.0.1", 5060);
+			_program.WaitFor(() => OpenDocument() != null && EventOf(OpenDocument()).CallNumber == "0812345679");
+			Assert.True(_program.Run(() => GlobalAccess.frmInComingCall.Visible));
+			ObjEvent stored = new ObjEvent(mapEventID);
+			// Without its buttons: each sets a flag that the next ring acts on.
+			_program.Run(() => GlobalAccess.frmInComingCall.Close());
+			Assert.Equal("2401002 13.7770", stored.WS_REQ_ID + " " + stored.Lat);
 		}
 
 		[Fact]
