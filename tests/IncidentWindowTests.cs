@@ -49,6 +49,15 @@ namespace EvdaTra.CallCenter.GUI.WinApp.Tests
 			return ProgramFixture.Field<ObjEvent>(doc, "_objEvent");
 		}
 
+		/// <summary>Rings the softphone from the caller, as the README's INVITE line does.</summary>
+		private static void Ring(string caller)
+		{
+			byte[] invite = Encoding.ASCII.GetBytes("INVITE sip:100@127.0.0.1 SIP/2.0\r\nFrom: <sip:" + caller + "@127.0.0.1>;tag=1\r\n"
+				+ "To: <sip:100@127.0.0.1>\r\nCall-ID: " + caller + "@127.0.0.1\r\nCSeq: 1 INVITE\r\n\r\n");
+			using (UdpClient phone = new UdpClient())
+				phone.Send(invite, invite.Length, "127.0.0.1", 5060);
+		}
+
 		private static void Type(Control box, string text)
 		{
 			if (box is textBoxAutoComplete)
@@ -348,10 +357,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp.Tests
 		{
 			// As an earlier accepted help request or map call leaves them.
 			_program.Run(() => { _program.Main.ReqLAT = "13.7380"; _program.Main.ReqLNG = "100.5610"; });
-			byte[] invite = Encoding.ASCII.GetBytes("INVITE sip:100@127.0.0.1 SIP/2.0\r\nFrom: <sip:0812345678@127.0.0.1>;tag=1\r\n"
-				+ "To: <sip:100@127.0.0.1>\r\nCall-ID: t1@127.0.0.1\r\nCSeq: 1 INVITE\r\n\r\n");
-			using (UdpClient phone = new UdpClient())
-				phone.Send(invite, invite.Length, "127.0.0.1", 5060);
+			Ring("0812345678");
 
 			_program.WaitFor(() => GlobalAccess.frmInComingCall != null && GlobalAccess.frmInComingCall.Visible);
 			Assert.Contains("0812345678", _program.Run(() => ProgramFixture.Field<TextBox>(GlobalAccess.frmInComingCall, "txtShowCallDetail").Text));
@@ -380,10 +386,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp.Tests
 			// The map call leaves the accept flag set, so the next ring is answered at once and its incident replaces
 			// the map's while the alert shows; the map's is saved as it closes.
 			string mapEventID = _program.Run(() => OpenDocument().eventID);
-			byte[] invite = Encoding.ASCII.GetBytes("INVITE sip:100@127.0.0.1 SIP/2.0\r\nFrom: <sip:0812345679@127.0.0.1>;tag=2\r\n"
-				+ "To: <sip:100@127.0.0.1>\r\nCall-ID: t2@127.0.0.1\r\nCSeq: 1 INVITE\r\n\r\n");
-			using (UdpClient phone = new UdpClient())
-				phone.Send(invite, invite.Length, "127.0.0.1", 5060);
+			Ring("0812345679");
 			_program.WaitFor(() => OpenDocument() != null && EventOf(OpenDocument()).CallNumber == "0812345679");
 			Assert.True(_program.Run(() => GlobalAccess.frmInComingCall.Visible));
 			ObjEvent stored = new ObjEvent(mapEventID);
