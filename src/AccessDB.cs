@@ -130,17 +130,18 @@ namespace EvdaTra.CallCenter.GUI.WinApp
 					{
 						result = false;
 						// The post-increment gives up after the twelfth failure (cntError 11 >
-						// 10). _ds is then returned with whatever tables it holds, possibly none.
+						// 10). The last error is then thrown to the caller.
 						if (cntError++ > 10)
 						{
-							result = true;
+							closeConObj();
+							throw;
 						}
 					}
 					closeConObj();
 				}
 				else if (cntError++ > 10)
 				{
-					result = true;
+					throw new InvalidOperationException("The database connection could not be opened.");
 				}
 			}
 			return _ds;
