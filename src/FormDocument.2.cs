@@ -966,12 +966,15 @@ namespace EvdaTra.CallCenter.GUI.WinApp
         {
             if (validateAutoComplete(txtCHANGWAT, ddlCHANGWAT))
             {
-                _objEvent.ChangWatCode = txtCHANGWAT.Text;
-                // ให้เคลียร์อำเภอ และ ตำบล ด้วย
-                txtAMPHUR.Text = "";
-                _objEvent.AmphurCode = txtAMPHUR.Text;
-                txtTAMBOL.Text = "";
-                _objEvent.TambolCode = txtTAMBOL.Text;
+                if (_objEvent.ChangWatCode != txtCHANGWAT.Text)
+                {
+                    _objEvent.ChangWatCode = txtCHANGWAT.Text;
+                    // ให้เคลียร์อำเภอ และ ตำบล ด้วย
+                    txtAMPHUR.Text = "";
+                    _objEvent.AmphurCode = txtAMPHUR.Text;
+                    txtTAMBOL.Text = "";
+                    _objEvent.TambolCode = txtTAMBOL.Text;
+                }
             }
             else
             {
@@ -991,10 +994,12 @@ namespace EvdaTra.CallCenter.GUI.WinApp
         {
             if (validateAutoComplete(txtAMPHUR, ddlAMPHUR))
             {
-                _objEvent.AmphurCode = txtAMPHUR.Text;
-                txtTAMBOL.Text = "";
-                _objEvent.TambolCode = txtTAMBOL.Text;
-                
+                if (_objEvent.AmphurCode != txtAMPHUR.Text)
+                {
+                    _objEvent.AmphurCode = txtAMPHUR.Text;
+                    txtTAMBOL.Text = "";
+                    _objEvent.TambolCode = txtTAMBOL.Text;
+                }
             }
             else
             {
