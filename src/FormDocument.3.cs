@@ -22,11 +22,14 @@ namespace EvdaTra.CallCenter.GUI.WinApp
                 this._objDispatch.A5_1_1 = txtA5_1_1.Text;
                
                 // If any of radA5_3_3, radA5_3_4 or radA5_3_5 is ticked, radA5_1_2 is forced on.
-                // Setting Checked raises radA5_1_2_CheckedChanged, which does the registered-level
-                // check and the save, so no check is needed here.
+                // radA5_1_2_CheckedChanged does the registered-level check and the save. Setting
+                // Checked raises it only on a change, so it is called directly when already ticked.
                 if (this.radA5_3_3.Checked || this.radA5_3_4.Checked || this.radA5_3_5.Checked)
                 {
-                    this.radA5_1_2.Checked = true;
+                    if (this.radA5_1_2.Checked)
+                        radA5_1_2_CheckedChanged(this.radA5_1_2, EventArgs.Empty);
+                    else
+                        this.radA5_1_2.Checked = true;
                 }
                 else if (this.radA5_1_5.Checked == false && this.radA5_1_4.Checked == false && this.radA5_1_3.Checked == false && this.radA5_1_2.Checked == false)
                 {
