@@ -140,34 +140,44 @@ namespace EvdaTra.CallCenter.GUI.WinApp
 		#region Event Handler Function
 		/// <summary>
 		/// Saves event, service, dispatch and patient data in that order before checking. Each save
-		/// sits in its own try so that one failure does not stop the later ones, and the checks
-		/// then read whatever the database holds.
+		/// sits in its own try so that one failure does not stop the later ones. If any save
+		/// fails, the errors are shown and the checks do not run.
 		/// </summary>
 		private void sendEvent()
 		{
+			string saveError = "";
 			try{
 				SaveEventData();
 			}catch(Exception ex)
 			{
+				saveError += ex.Message + "\n";
 				
 			}
 			try{
 				_objService.SaveServiceData();
 			}catch(Exception ex)
 			{
+				saveError += ex.Message + "\n";
 				
 			}
 			try{
 				SaveDispatchData();
 			}catch(Exception ex)
 			{
+				saveError += ex.Message + "\n";
 				
 			}
 			try{
 				SavePatientData();
 			}catch(Exception ex)
 			{
+				saveError += ex.Message + "\n";
 				
+			}
+			if (saveError != "")
+			{
+				MessageBox.Show(saveError, "ผิดพลาด", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return;
 			}
 			string validText ="";
 			DialogResult dialogResult = DialogResult.Yes;
@@ -328,7 +338,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
 			// When the new A2_1_2 time is earlier than the call date, the call date is pulled back
 			// to match, so the call date never follows this time. For example, a call date of
 			// 10:05 becomes 10:03 when A2_1_2 is stamped at 10:03.
-			DateTime dtA2_1_1 = Convert.ToDateTime(txtCALL_DATE.Text,_globalUtil.Culture);
+			DateTime dtA2_1_1 = txtCALL_DATE.Text == "    -  -     :  :" ? DateTime.MinValue : Convert.ToDateTime(txtCALL_DATE.Text,_globalUtil.Culture);
 			DateTime dtA2_1_2 = Convert.ToDateTime(txtA2_1_2.Text,_globalUtil.Culture);
 			if (dtA2_1_1 > dtA2_1_2)
 			{
@@ -469,7 +479,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
 			// not throw and the stored A2_1_2 is left unchanged.
 			if (txtA2_1_2.Text != "    -  -     :  :")
 			{
-				DateTime dtA2_1_1 = Convert.ToDateTime(txtCALL_DATE.Text,_globalUtil.Culture);
+				DateTime dtA2_1_1 = txtCALL_DATE.Text == "    -  -     :  :" ? DateTime.MinValue : Convert.ToDateTime(txtCALL_DATE.Text,_globalUtil.Culture);
 				DateTime dtA2_1_2 = Convert.ToDateTime(txtA2_1_2.Text,_globalUtil.Culture);
 				if (dtA2_1_1 > dtA2_1_2)
 				{
