@@ -700,8 +700,9 @@ namespace EvdaTra.CallCenter.GUI.WinApp {
 					//ต้องการบันทึกข้อมูล
 					if(dr == DialogResult.Yes)
 					{
-						// Saving with Yes writes over the other user's data, yet the holder is not
-						// changed to this user here.
+						// Saving with Yes writes over the other user's data and makes this user
+						// the holder.
+						_globalUtil.setWhoHoldEvent(_objEvent.EventID,userId);
 						_objEvent.SaveEventData();
 					}
 					else
@@ -740,6 +741,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp {
 					//ต้องการบันทึกข้อมูล
 					if(dr == DialogResult.Yes)
 					{
+						_globalUtil.setWhoHoldEvent(_objEvent.EventID,userId);
 						_objDispatch.SaveDispatchData();
 					}
 					else
@@ -776,6 +778,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp {
 					//ต้องการบันทึกข้อมูล
 					if(dr == DialogResult.Yes)
 					{
+						_globalUtil.setWhoHoldEvent(_objEvent.EventID,userId);
 						_objPatient.SavePatientData();
 					}
 					else
