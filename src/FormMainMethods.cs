@@ -398,7 +398,11 @@ namespace EvdaTra.CallCenter.GUI.WinApp
                         GlobalAccess.onlineStatus = _onlineStatus;
                     }
                 }
-                catch (Exception ex) { }
+                catch (Exception ex)
+                {
+                    _onlineStatus = false;
+                    GlobalAccess.onlineStatus = _onlineStatus;
+                }
                 Thread.Sleep(sleep_time);
             }
         }
