@@ -657,7 +657,9 @@ namespace EvdaTra.CallCenter.GUI.WinApp
                 // one from the release, are swallowed.
                 if (_currentCall != null)
                 {
-                    CallManager.onUserRelease(_currentCall.Session);
+                    Sipek.Common.IStateMachine call = _currentCall;
+                    _currentCall = null;
+                    CallManager.onUserRelease(call.Session);
                 }
                 tbx_ShowNumber.Text = "";
                 txtStatus.Text = "Hang Up";
