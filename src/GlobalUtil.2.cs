@@ -161,6 +161,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
                 if (k > numberOfUnit) k = numberOfUnit;
                 l = k + 50;
                 if (l > numberOfUnit) l = numberOfUnit;
+                if (k >= l) break;
 
                 sqlText = "";
 
@@ -276,6 +277,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
                 if (k > numberOfUnit) k = numberOfUnit;
                 l = k + 50;
                 if (l > numberOfUnit) l = numberOfUnit;
+                if (k >= l) break;
 
                 sqlText = "";
 
@@ -361,6 +363,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
                     if (k > numberOfUnit) k = numberOfUnit;
                     l = k + 50;
                     if (l > numberOfUnit) l = numberOfUnit;
+                    if (k >= l) break;
 
                     sqlText = "";
 
