@@ -39,6 +39,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
         public bool insertOrUpdateRecordMng(string tableName, string recID, string REC_DATETIME, DataSet dsUpdate)
         {
             bool IsSuccess = false;
+            bool allRowsOk = true;
 
             // An empty first table skips the loop entirely, so nothing is written.
             if (dsUpdate.Tables[0].Rows.Count > 0)
@@ -54,10 +55,8 @@ namespace EvdaTra.CallCenter.GUI.WinApp
                     switch (tableName)
                     {
                         case "MNG_CALL_CENTER_TO_ADMIN_UNIT":
-                            // The existence check uses the row's own key columns, but the UPDATE's
-                            // WHERE clause filters on recID instead. Every row in the set
-                            // therefore updates the records that match recID, whatever keys the
-                            // row itself holds.
+                            // The existence check uses the row's own key columns, and the UPDATE's
+                            // WHERE clause filters on recID together with the row's admin unit.
                             if (hadRecordMng(tableName,
                                 dsUpdate.Tables[0].Rows[iRow]["STD_ADMIN_UNIT_ID"].ToString(),
                                 dsUpdate.Tables[0].Rows[iRow]["STD_CALL_CENTER_ID"].ToString(), ""))
@@ -67,9 +66,9 @@ namespace EvdaTra.CallCenter.GUI.WinApp
                                 strSqlExec += " [STD_ADMIN_UNIT_ID] = '" + quoteSqlValue(dsUpdate.Tables[0].Rows[iRow]["STD_ADMIN_UNIT_ID"].ToString()) + "',";
                                 strSqlExec += " [STD_CALL_CENTER_ID] = '" + quoteSqlValue(dsUpdate.Tables[0].Rows[iRow]["STD_CALL_CENTER_ID"].ToString()) + "',";
                                 strSqlExec += " [REVISED_DATETIME] = '" + quoteSqlValue(REC_DATETIME) + "'";
-                                // Only the call-centre id is filtered on. Every admin-unit link of
-                                // that call centre gets the same new values.
-                                strSqlExec += " WHERE [STD_CALL_CENTER_ID] = '" + quoteSqlValue(recID) + "' ";
+                                // Filters on the call-centre id and this row's admin unit, so only
+                                // the matching link gets the new values.
+                                strSqlExec += " WHERE [STD_CALL_CENTER_ID] = '" + quoteSqlValue(recID) + "' AND [STD_ADMIN_UNIT_ID] = '" + quoteSqlValue(dsUpdate.Tables[0].Rows[iRow]["STD_ADMIN_UNIT_ID"].ToString()) + "' ";
                             }
                             else
                             {
@@ -97,9 +96,9 @@ namespace EvdaTra.CallCenter.GUI.WinApp
                                 strSqlExec += " [CHANGWAT_CODE] = '" + quoteSqlValue(dsUpdate.Tables[0].Rows[iRow]["CHANGWAT_CODE"].ToString()) + "',";
                                 strSqlExec += " [STD_ADMIN_UNIT_ID] = '" + quoteSqlValue(dsUpdate.Tables[0].Rows[iRow]["STD_ADMIN_UNIT_ID"].ToString()) + "',";
                                 strSqlExec += " [REVISED_DATETIME] = '" + quoteSqlValue(REC_DATETIME) + "'";
-                                // Filters on CHANGWAT_CODE alone, so all admin-unit links for that
-                                // code are overwritten together.
-                                strSqlExec += " WHERE [CHANGWAT_CODE] = '" + quoteSqlValue(recID) + "' ";
+                                // Filters on CHANGWAT_CODE and this row's admin unit, so only the
+                                // matching link gets the new values.
+                                strSqlExec += " WHERE [CHANGWAT_CODE] = '" + quoteSqlValue(recID) + "' AND [STD_ADMIN_UNIT_ID] = '" + quoteSqlValue(dsUpdate.Tables[0].Rows[iRow]["STD_ADMIN_UNIT_ID"].ToString()) + "' ";
                             }
                             else
                             {
@@ -127,9 +126,9 @@ namespace EvdaTra.CallCenter.GUI.WinApp
                                 strSqlExec += " [STD_ADMIN_UNIT_ID] = '" + quoteSqlValue(dsUpdate.Tables[0].Rows[iRow]["STD_ADMIN_UNIT_ID"].ToString()) + "',";
                                 strSqlExec += " [STD_DISPATCHER_ID] = '" + quoteSqlValue(dsUpdate.Tables[0].Rows[iRow]["STD_DISPATCHER_ID"].ToString()) + "',";
                                 strSqlExec += " [REVISED_DATETIME] = '" + quoteSqlValue(REC_DATETIME) + "'";
-                                // Filters on the dispatcher id alone, so every admin-unit link of
-                                // that dispatcher receives this row's values.
-                                strSqlExec += " WHERE [STD_DISPATCHER_ID] = '" + quoteSqlValue(recID) + "' ";
+                                // Filters on the dispatcher id and this row's admin unit, so only
+                                // the matching link gets the new values.
+                                strSqlExec += " WHERE [STD_DISPATCHER_ID] = '" + quoteSqlValue(recID) + "' AND [STD_ADMIN_UNIT_ID] = '" + quoteSqlValue(dsUpdate.Tables[0].Rows[iRow]["STD_ADMIN_UNIT_ID"].ToString()) + "' ";
                             }
                             else
                             {
@@ -157,9 +156,9 @@ namespace EvdaTra.CallCenter.GUI.WinApp
                                 strSqlExec += " [STD_ADMIN_UNIT_ID] = '" + quoteSqlValue(dsUpdate.Tables[0].Rows[iRow]["STD_ADMIN_UNIT_ID"].ToString()) + "',";
                                 strSqlExec += " [STD_HOSPITAL_ID] = '" + quoteSqlValue(dsUpdate.Tables[0].Rows[iRow]["STD_HOSPITAL_ID"].ToString()) + "',";
                                 strSqlExec += " [REVISED_DATETIME] = '" + quoteSqlValue(REC_DATETIME) + "'";
-                                // Filters on the hospital id alone, so every admin-unit link of
-                                // that hospital receives this row's values.
-                                strSqlExec += " WHERE [STD_HOSPITAL_ID] = '" + quoteSqlValue(recID) + "' ";
+                                // Filters on the hospital id and this row's admin unit, so only
+                                // the matching link gets the new values.
+                                strSqlExec += " WHERE [STD_HOSPITAL_ID] = '" + quoteSqlValue(recID) + "' AND [STD_ADMIN_UNIT_ID] = '" + quoteSqlValue(dsUpdate.Tables[0].Rows[iRow]["STD_ADMIN_UNIT_ID"].ToString()) + "' ";
                             }
                             else
                             {
@@ -188,9 +187,9 @@ namespace EvdaTra.CallCenter.GUI.WinApp
                                 strSqlExec += " [STD_ADMIN_UNIT_ID] = '" + quoteSqlValue(dsUpdate.Tables[0].Rows[iRow]["STD_ADMIN_UNIT_ID"].ToString()) + "',";
                                 strSqlExec += " [STD_OPERATION_UNIT_ID] = '" + quoteSqlValue(dsUpdate.Tables[0].Rows[iRow]["STD_OPERATION_UNIT_ID"].ToString()) + "',";
                                 strSqlExec += " [REVISED_DATETIME] = '" + quoteSqlValue(REC_DATETIME) + "'";
-                                // Filters on the operation-unit id alone, so every admin-unit link
-                                // of that unit receives this row's values.
-                                strSqlExec += " WHERE [STD_OPERATION_UNIT_ID] = '" + quoteSqlValue(recID) + "' ";
+                                // Filters on the operation-unit id and this row's admin unit, so
+                                // only the matching link gets the new values.
+                                strSqlExec += " WHERE [STD_OPERATION_UNIT_ID] = '" + quoteSqlValue(recID) + "' AND [STD_ADMIN_UNIT_ID] = '" + quoteSqlValue(dsUpdate.Tables[0].Rows[iRow]["STD_ADMIN_UNIT_ID"].ToString()) + "' ";
                             }
                             else
                             {
@@ -222,9 +221,9 @@ namespace EvdaTra.CallCenter.GUI.WinApp
                                 strSqlExec += " [STD_UNIT_TYPE_ID] = '" + quoteSqlValue(dsUpdate.Tables[0].Rows[iRow]["STD_UNIT_TYPE_ID"].ToString()) + "',";
                                 strSqlExec += " [STD_UNIT_ID] = '" + quoteSqlValue(dsUpdate.Tables[0].Rows[iRow]["STD_UNIT_ID"].ToString()) + "',";
                                 strSqlExec += " [REVISED_DATETIME] = '" + quoteSqlValue(REC_DATETIME) + "'";
-                                // Filters on the person id alone, so every unit link of that
-                                // person is overwritten with this row's unit type and unit.
-                                strSqlExec += " WHERE [STD_PERSON_ID] = '" + quoteSqlValue(recID) + "' ";
+                                // Filters on the person id, unit type and unit, so only the
+                                // matching unit link of that person is overwritten.
+                                strSqlExec += " WHERE [STD_PERSON_ID] = '" + quoteSqlValue(recID) + "' AND [STD_UNIT_TYPE_ID] = '" + quoteSqlValue(dsUpdate.Tables[0].Rows[iRow]["STD_UNIT_TYPE_ID"].ToString()) + "' AND [STD_UNIT_ID] = '" + quoteSqlValue(dsUpdate.Tables[0].Rows[iRow]["STD_UNIT_ID"].ToString()) + "' ";
                             }
                             else
                             {
@@ -254,9 +253,9 @@ namespace EvdaTra.CallCenter.GUI.WinApp
                                 strSqlExec += " [STD_ROLE_ID] = '" + quoteSqlValue(dsUpdate.Tables[0].Rows[iRow]["STD_ROLE_ID"].ToString()) + "',";
                                 strSqlExec += " [SYSTEM_ID] = '" + quoteSqlValue(dsUpdate.Tables[0].Rows[iRow]["SYSTEM_ID"].ToString()) + "',";
                                 strSqlExec += " [REVISED_DATETIME] = '" + quoteSqlValue(REC_DATETIME) + "'";
-                                // Filters on SYSTEM_ID, so every role link of that system receives
-                                // this row's role id.
-                                strSqlExec += " WHERE [SYSTEM_ID] = '" + quoteSqlValue(recID) + "' ";
+                                // Filters on SYSTEM_ID and this row's role id, so only the matching
+                                // role link of that system is updated.
+                                strSqlExec += " WHERE [SYSTEM_ID] = '" + quoteSqlValue(recID) + "' AND [STD_ROLE_ID] = '" + quoteSqlValue(dsUpdate.Tables[0].Rows[iRow]["STD_ROLE_ID"].ToString()) + "' ";
                             }
                             else
                             {
@@ -284,9 +283,9 @@ namespace EvdaTra.CallCenter.GUI.WinApp
                                 strSqlExec += " [STD_USER_ID] = '" + quoteSqlValue(dsUpdate.Tables[0].Rows[iRow]["STD_USER_ID"].ToString()) + "',";
                                 strSqlExec += " [STD_ROLE_ID] = '" + quoteSqlValue(dsUpdate.Tables[0].Rows[iRow]["STD_ROLE_ID"].ToString()) + "',";
                                 strSqlExec += " [REVISED_DATETIME] = '" + quoteSqlValue(REC_DATETIME) + "'";
-                                // Filters on the user id alone, so every role link of that user is
-                                // set to this row's role.
-                                strSqlExec += " WHERE [STD_USER_ID] = '" + quoteSqlValue(recID) + "' ";
+                                // Filters on the user id and this row's role, so only the matching
+                                // role link of that user is updated.
+                                strSqlExec += " WHERE [STD_USER_ID] = '" + quoteSqlValue(recID) + "' AND [STD_ROLE_ID] = '" + quoteSqlValue(dsUpdate.Tables[0].Rows[iRow]["STD_ROLE_ID"].ToString()) + "' ";
                             }
                             else
                             {
@@ -314,9 +313,9 @@ namespace EvdaTra.CallCenter.GUI.WinApp
                                 strSqlExec += " [STD_VEHICLE_ID] = '" + quoteSqlValue(dsUpdate.Tables[0].Rows[iRow]["STD_VEHICLE_ID"].ToString()) + "',";
                                 strSqlExec += " [STD_OPERATION_UNIT_ID] = '" + quoteSqlValue(dsUpdate.Tables[0].Rows[iRow]["STD_OPERATION_UNIT_ID"].ToString()) + "',";
                                 strSqlExec += " [REVISED_DATETIME] = '" + quoteSqlValue(REC_DATETIME) + "'";
-                                // Filters on the vehicle id alone, so every operation-unit link of
-                                // that vehicle is set to this row's unit.
-                                strSqlExec += " WHERE [STD_VEHICLE_ID] = '" + quoteSqlValue(recID) + "' ";
+                                // Filters on the vehicle id and this row's unit, so only the
+                                // matching operation-unit link gets the new values.
+                                strSqlExec += " WHERE [STD_VEHICLE_ID] = '" + quoteSqlValue(recID) + "' AND [STD_OPERATION_UNIT_ID] = '" + quoteSqlValue(dsUpdate.Tables[0].Rows[iRow]["STD_OPERATION_UNIT_ID"].ToString()) + "' ";
                             }
                             else
                             {
@@ -440,19 +439,20 @@ namespace EvdaTra.CallCenter.GUI.WinApp
                         default:
                             break;
                     }
-                    // Each row opens its own AccessDB. Any exception is swallowed, so one failing
-                    // row does not stop the rows after it.
+                    // Each row opens its own AccessDB. Any exception is caught and recorded, so one
+                    // failing row does not stop the rows after it.
                     try
                     {
                         AccessDB ssd_pb = new AccessDB(dbFileName_4);
 
                         IsSuccess = ssd_pb.sendDBCommand(strSqlExec);
+                        if (!IsSuccess) allRowsOk = false;
 
 
                     }
                     catch
                     {
-
+                        allRowsOk = false;
                     }
                 }//for
             }
@@ -460,9 +460,8 @@ namespace EvdaTra.CallCenter.GUI.WinApp
             {
                 IsSuccess = true;
             }
-            // The result is forced to true here, so callers cannot use it to tell whether any row
-            // was written.
-            IsSuccess = true;
+            // The result is true only when no row's command failed.
+            IsSuccess = allRowsOk;
             return IsSuccess;
         }
 
@@ -579,10 +578,9 @@ namespace EvdaTra.CallCenter.GUI.WinApp
             AccessDB ssd = new AccessDB(dbFileName_2);
             if (ssd.sendDBCommand(strSqlLoc))
             {
-                // If this step fails, the columns after the first stay at their defaults, yet the
-                // method still returns true.
+                // If this step fails, the columns after the first stay at their defaults, and the
+                // method returns false.
                 IsSuccess = updateRecordUpdated(tableName, recIDName, recID, dsUpdate);
-                IsSuccess = true;
             }
             else
             {
