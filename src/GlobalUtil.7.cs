@@ -481,7 +481,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
         }
 
         /// <summary>
-        /// Loads an existing event. SelectEventData does not return until the row can be read.
+        /// Loads an existing event. SelectEventData retries until the row is read or found absent.
         /// </summary>
         public ObjEvent(string eventID)
         {
@@ -547,8 +547,8 @@ namespace EvdaTra.CallCenter.GUI.WinApp
         }
 
         /// <summary>
-        /// Retries until the query and row read both succeed. If no row matches _eventID, Rows[0]
-        /// throws every time and this loop never ends.
+        /// Retries until the query and row read both succeed. If no row matches _eventID, the
+        /// loop stops and the fields keep their current values.
         /// </summary>
         private void SelectEventData()
         {
@@ -587,6 +587,10 @@ namespace EvdaTra.CallCenter.GUI.WinApp
                     myQuery += " WHERE EVENT_ID = '" + SqlText(_eventID) + "'";
 
                     DataSet dsEVENT = _accDB.reqDBQuery(myQuery);
+                    if (dsEVENT.Tables["Result"].Rows.Count == 0)
+                    {
+                        break;
+                    }
                     _eventID = dsEVENT.Tables["Result"].Rows[0]["EVENT_ID"].ToString();
                     _startFormDate = dsEVENT.Tables["Result"].Rows[0]["START_DATE_TIME"].ToString();
                     _callDate = dsEVENT.Tables["Result"].Rows[0]["CALL_DATE_TIME"].ToString();
