@@ -386,8 +386,8 @@ namespace EvdaTra.CallCenter.GUI.WinApp
         }
 
         /// <summary>
-        /// Loads an existing record and inserts nothing. The constructor does not return until a
-        /// row with this ID has been read.
+        /// Loads an existing record and inserts nothing. The constructor throws if a row with
+        /// this ID cannot be read.
         /// </summary>
         public ObjDispatch(String serviceID, String dispatchID)
         {
@@ -454,8 +454,8 @@ namespace EvdaTra.CallCenter.GUI.WinApp
         private void SelectDispatchData()
         {
             Boolean success = false;
-            // This loop only ends once a full read succeeds. If no row matches, Rows[0] throws on
-            // every pass and the caller blocks indefinitely.
+            // This loop ends once a full read succeeds. If no row matches or the read fails,
+            // the exception is passed on to the caller.
             while (success == false) {
                 try
                 {
@@ -518,7 +518,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
                     System.Data.DataSet result = _accDB.reqDBQuery(qry);
 
                     // Fields are assigned one at a time, so a failure partway through leaves
-                    // earlier fields already overwritten until a later pass succeeds.
+                    // earlier fields already overwritten.
                     _dispatchID = result.Tables["Result"].Rows[0]["DISPATCH_ID"].ToString();
                     _serviceID = result.Tables["Result"].Rows[0]["SERVICE_ID"].ToString();
                     _A5_3_1 = result.Tables["Result"].Rows[0]["A5_3_1"].ToString();
@@ -573,7 +573,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
                     // before the loop stops.
                     success = true;
                 }
-                catch (Exception) { }
+                catch (Exception) { throw; }
             }
         }
 
