@@ -6113,9 +6113,8 @@ namespace EvdaTra.CallCenter.GUI.WinApp
         }
 
         /// <summary>
-        /// Fetches one chunk by index. bSize only sets the fallback array: on failure the caller
-        /// gets bSize zero bytes, not an error, so a failed chunk cannot be told from a chunk of
-        /// zeros.
+        /// Fetches one chunk by index. bSize only sets the initial array; a failed call is passed
+        /// on to the caller as an exception.
         /// </summary>
         public Byte[] GetDocumentPart(string sFile, int bSize, int indx)
         {
@@ -6129,6 +6128,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
             }
             catch (Exception ex)
             {
+                throw;
             }
             return rlts;
         }

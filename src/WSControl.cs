@@ -408,7 +408,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
                     {
                         for (int indx = 0; indx * part < length; indx++)
                         {
-                            // With bSize 0 a failed part comes back empty, not as zeros.
+                            // A failed part throws, and a part of the wrong length is refused.
                             byte[] data = ws.GetDocumentPart(name, 0, indx);
                             if (data.Length != Math.Min(part, length - indx * part)) throw new IOException("part " + indx + " of " + name);
                             file.Write(data, 0, data.Length);
