@@ -233,14 +233,14 @@ namespace EvdaTra.CallCenter.GUI.WinApp
 
         /// <summary>
         /// Sums Location up the parent chain until it reaches a control named as one of these
-        /// forms, including that form's own Location. The control must sit under one of them,
+        /// forms, but not that form's own Location. The control must sit under one of them,
         /// otherwise the walk reaches a null parent and throws.
         /// </summary>
         private Point getParentLocation(Control objControl)
         {
 
-            Int32 PosX = objControl.Location.X;
-            Int32 PosY = objControl.Location.Y;
+            Int32 PosX = objControl is Form ? 0 : objControl.Location.X;
+            Int32 PosY = objControl is Form ? 0 : objControl.Location.Y;
 
             Point parentLocation;
             if (objControl.Name != "FormDocument" & objControl.Name != "FormLogin" & objControl.Name != "FormSetting" & objControl.Name != "FormFirstUse")
@@ -345,6 +345,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
         /// </summary>
         private void ddlList_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (ddlList.SelectedIndex < 0) return;
             txtInput.Text = ddlList.Items[ddlList.SelectedIndex].ToString();
             _Text = txtInput.Text;
             txtInput.SelectionStart = 0;
