@@ -347,7 +347,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
         }
 
         /// <summary>
-        /// Like the other record classes, this retries until the row has been read.
+        /// Like ObjDispatch, this throws if the row cannot be read, e.g. when no row has this ID.
         /// </summary>
         private void SelectPatientData()
         {
@@ -450,7 +450,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
 
                     success = true;
                 }
-                catch (Exception) { }
+                catch (Exception) { throw; }
             }
         }
 
