@@ -92,6 +92,36 @@ namespace EvdaTra.CallCenter.GUI.WinApp.Tests
 			Assert.Equal("021234567", _program.Run(() => ProgramFixture.Field<TextBox>(OpenDocument(), "txtCALL_NUMBER").Text));
 		}
 
+		[Fact]
+		public void LeavingAnUnchangedProvinceOrDistrictKeepsTheFieldsUnderIt()
+		{
+			FormDocument doc = NewCall();
+			_program.Run(() =>
+			{
+				foreach (string[] field in new[] { new[] { "txtCHANGWAT", "[10] . กรุงเทพมหานคร" }, new[] { "txtAMPHUR", "[02] . ดุสิต" },
+					new[] { "txtTAMBOL", "[01] . ดุสิต" }, new[] { "txtCHANGWAT", "[10] . กรุงเทพมหานคร" }, new[] { "txtAMPHUR", "[02] . ดุสิต" } })
+					Type(ProgramFixture.Field<textBoxAutoComplete>(doc, field[0]), field[1]);
+			});
+
+			ObjEvent stored = new ObjEvent(doc.eventID);
+			Assert.Equal("[02] . ดุสิต [01] . ดุสิต", stored.AmphurCode + " " + stored.TambolCode);
+		}
+
+		[Fact]
+		public void SavingOverAnotherOperatorsHoldTakesTheIncidentOver()
+		{
+			FormDocument doc = NewCall();
+			GlobalUtil util = new GlobalUtil(GlobalAccess.dbFileName);
+			string operatorID = util.getWhoHoldEvent(doc.eventID);
+			util.setWhoHoldEvent(doc.eventID, "P-OTHER");
+			_program.Answer = DialogResult.Yes;
+
+			_program.Run(() => Type(ProgramFixture.Field<TextBox>(doc, "txtCALL_NAME"), "ผู้แจ้ง แทน"));
+
+			Assert.Equal("ผู้แจ้ง แทน", new ObjEvent(doc.eventID).CallName);
+			Assert.Equal(operatorID, util.getWhoHoldEvent(doc.eventID));
+		}
+
 		/// <summary>A left click on a control, as the program receives it from the window system.</summary>
 		private static void Click(Control control, Point at)
 		{

@@ -96,19 +96,25 @@ namespace EvdaTra.CallCenter.GUI.WinApp.Tests
 		[Fact]
 		public void ManagementRecordSeededOnTheServerArrives()
 		{
-			new AccessDB(_server.Folder, "ems.db").sendDBCommand("INSERT INTO MNG_VEHICLE_TO_OPE_UNIT (STD_VEHICLE_ID, STD_OPERATION_UNIT_ID, REVISED_DATETIME)"
-				+ " VALUES (?,?,?)", "V900", "U900", "2030-01-01 00:00:00");
+			AccessDB store = new AccessDB(_server.Folder, "ems.db");
+			foreach (string unit in new[] { "U900", "U901" })
+				store.sendDBCommand("INSERT INTO MNG_VEHICLE_TO_OPE_UNIT (STD_VEHICLE_ID, STD_OPERATION_UNIT_ID, REVISED_DATETIME)"
+					+ " VALUES (?,?,?)", "V900", unit, "2030-01-01 00:00:00");
 
 			_control.updateMngDataRound();
 
 			Assert.Equal("U900", Local("ITEMS2mng.mdb", "SELECT STD_OPERATION_UNIT_ID FROM MNG_VEHICLE_TO_OPE_UNIT WHERE STD_VEHICLE_ID = ?", "V900").Rows[0][0]);
 
-			// A role changed on the server later arrives in the next round.
-			new AccessDB(_server.Folder, "ems.db").sendDBCommand("UPDATE STD_ROLE SET ROLENAME = ?, REVISED_DATETIME = ? WHERE STD_ROLE_ID = ?",
+			// A role changed on the server later arrives in the next round; a vehicle in two units keeps both links
+			// when one of them changes.
+			store.sendDBCommand("UPDATE STD_ROLE SET ROLENAME = ?, REVISED_DATETIME = ? WHERE STD_ROLE_ID = ?",
 				"changed", "2030-01-02 00:00:00", "R1001");
+			store.sendDBCommand("UPDATE MNG_VEHICLE_TO_OPE_UNIT SET REVISED_DATETIME = ? WHERE STD_OPERATION_UNIT_ID = ?", "2030-01-02 00:00:00", "U901");
 			_control.updateMngDataRound();
 
 			Assert.Equal("changed", Local("ITEMS2mng.mdb", "SELECT ROLENAME FROM STD_ROLE WHERE STD_ROLE_ID = ?", "R1001").Rows[0][0]);
+			Assert.Equal(new object[] { "U900", "U901" }, Local("ITEMS2mng.mdb", "SELECT STD_OPERATION_UNIT_ID FROM MNG_VEHICLE_TO_OPE_UNIT"
+				+ " WHERE STD_VEHICLE_ID = ? ORDER BY 1", "V900").Rows.Cast<DataRow>().Select(r => r[0]));
 		}
 
 		[Fact]
