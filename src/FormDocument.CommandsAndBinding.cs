@@ -291,12 +291,11 @@ namespace EvdaTra.CallCenter.GUI.WinApp
 
             // Both times are parsed with the same culture as CurrDateTime, which produced the send
             // time.
-            DateTime callDateTime;
+            DateTime callDateTime = txtCALL_DATE.Text == "    -  -     :  :" ? DateTime.MinValue : Convert.ToDateTime(txtCALL_DATE.Text, _globalUtil.Culture);
             DateTime operDateTime = Convert.ToDateTime(txtA2_1_2.Text, _globalUtil.Culture);
             // If the call time is later than the send time, it is pulled back to the send time.
             // This keeps the call time no later than the order time.
-            if (DateTime.TryParse(txtCALL_DATE.Text, _globalUtil.Culture, System.Globalization.DateTimeStyles.None, out callDateTime)
-                && callDateTime > operDateTime)
+            if (callDateTime > operDateTime)
             {
                 txtCALL_DATE.Text = txtA2_1_2.Text;
                 _objEvent.CallDate = txtCALL_DATE.Text;

@@ -455,13 +455,13 @@ namespace EvdaTra.CallCenter.GUI.WinApp
                         allRowsOk = false;
                     }
                 }//for
+                // The result is true only when no row's command failed.
+                IsSuccess = allRowsOk;
             }
             else
             {
                 IsSuccess = true;
             }
-            // The result is true only when no row's command failed.
-            IsSuccess = allRowsOk;
             return IsSuccess;
         }
 
