@@ -204,7 +204,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
         {
             // The config store is opened by folder plus file name. The data store is opened by a
             // single path from GlobalAccess. The constructor loads straight away, so a new
-            // instance blocks until the config row has been read.
+            // instance throws if the config row cannot be read.
             _accDB_config = new AccessDB(dbLocal, "ITEMS2config.mdb");
             _accDB_data = new AccessDB(GlobalAccess.dbFileName);
             LoadCFGData();
@@ -222,10 +222,9 @@ namespace EvdaTra.CallCenter.GUI.WinApp
         }
 
         /// <summary>
-        /// Loads the first row of the config store into the fields. The loop repeats until every
-        /// column has been read without an exception. A missing file, an empty table or a renamed
-        /// column makes it retry forever with no delay, and the caller stays blocked. Fields
-        /// assigned before the failing column keep their new values between attempts.
+        /// Loads the first row of the config store into the fields. Like ObjDispatch, this throws
+        /// if the row cannot be read: a missing file, an empty table or a renamed column. Fields
+        /// assigned before the failing column keep their new values.
         /// </summary>
         private void SelectCFGDataServer()
         {
@@ -264,7 +263,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
                     SQLQuery += " FROM TB_ITEMS_CALLCENTER_CFG";
 
                     // AccessDB is expected to name the result table "Result". Any other table name
-                    // throws, and the loop tries again.
+                    // throws.
                     DataSet ds = _accDB_config.reqDBQuery(SQLQuery);
                     // Only row 0 is used. If there are several rows, the rest are ignored.
                     _USER_ID = ds.Tables["Result"].Rows[0]["USER_ID"].ToString();
@@ -295,7 +294,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
                     isQ = true;
                 }
                 catch (Exception)
-                { }
+                { throw; }
             }
         }
 
@@ -340,7 +339,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
         }
 
         /// <summary>
-        /// Same retry-until-success load as above, but against the data store. This select leaves
+        /// Same load as above, but against the data store. This select leaves
         /// out SIP_PICKUP, so that field keeps its earlier value after this load.
         /// </summary>
         private void SelectCFGData()
@@ -406,7 +405,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
                     isQ = true;
                 }
                 catch (Exception)
-                { }
+                { throw; }
             }
         }
 

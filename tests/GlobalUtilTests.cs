@@ -60,5 +60,16 @@ namespace EvdaTra.CallCenter.GUI.WinApp.Tests
 
 			Assert.Equal(once.Columns.Count, twice.Columns.Count);
 		}
+
+		[Fact]
+		public void ConfigWithoutItsRowFailsInsteadOfHanging()
+		{
+			new AccessDB("db", "ITEMS2config.mdb").sendDBCommand("DELETE FROM TB_ITEMS_CALLCENTER_CFG");
+
+			System.Threading.Tasks.Task<ObjConfig> load = System.Threading.Tasks.Task.Run(() => new ObjConfig());
+
+			Assert.True(((System.IAsyncResult)load).AsyncWaitHandle.WaitOne(30000));
+			Assert.True(load.IsFaulted);
+		}
 	}
 }
