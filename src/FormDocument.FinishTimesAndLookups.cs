@@ -366,7 +366,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
 				DateTime dtA2_1_4 = Convert.ToDateTime(txtA2_1_4.Text,_globalUtil.Culture);
 				// Minutes from call date to A2_1_4, rounded by Convert.ToInt32, go into A2_2_1.
 				// For example, 10:00:00 to 10:07:40 is 7.67 minutes and is stored as 8. A date
-				// that does not parse skips the whole update, including the save.
+				// that does not parse leaves A2_2_1 as it is; the stamped time is still saved.
 				TimeSpan tsResult = dtA2_1_4.Subtract(dtA2_1_1);
 				int intResult = Convert.ToInt32(tsResult.TotalMinutes);
 				txtA2_2_1.Text = intResult.ToString();
@@ -376,7 +376,8 @@ namespace EvdaTra.CallCenter.GUI.WinApp
 			}
 			catch(Exception ex)
 			{
-
+				_objDispatch.A2_1_4 = txtA2_1_4.Text;
+				SaveDispatchData();
 			}
 		}
 
@@ -405,7 +406,8 @@ namespace EvdaTra.CallCenter.GUI.WinApp
 			}
 			catch(Exception ex)
 			{
-
+				_objDispatch.A2_1_6 = txtA2_1_6.Text;
+				SaveDispatchData();
 			}
 		}
 
@@ -427,7 +429,8 @@ namespace EvdaTra.CallCenter.GUI.WinApp
 			}
 			catch(Exception ex)
 			{
-
+				_objDispatch.A2_1_7 = txtA2_1_7.Text;
+				SaveDispatchData();
 			}
 		}
 
