@@ -179,14 +179,14 @@ namespace EvdaTra.CallCenter.GUI.WinApp
                             {
                                 // The cookie is cleared before the detail request so the same call
                                 // does not reopen on the next tick. If the request then fails,
-                                // that call is lost silently.
+                                // the operator is told to accept the call again.
                                 this.delCookie(_strUri_Map, "emscallcenter");
                                 GlobalAccess.acceptCall = true;
                                 GlobalAccess.emscall_req_id = us[1];
                                 WSComm wsc = new WSComm();
                                 DataSet ds = wsc.reqSelectEMSCallDetail(us[1]);
                                 // Only the first row of the first table is used. If the table has
-                                // no rows, an exception is thrown and the catch skips this call.
+                                // no rows, an exception is thrown and the catch reports it.
                                 GlobalAccess.frmMain.ReqREQ_ID = ds.Tables[0].Rows[0]["REQ_ID"].ToString();
                                 GlobalAccess.frmMain.ReqPROVINCE = ds.Tables[0].Rows[0]["PROVINCE"].ToString();
                                 GlobalAccess.frmMain.ReqAMPHUR = ds.Tables[0].Rows[0]["AMPHUR"].ToString();
@@ -205,7 +205,10 @@ namespace EvdaTra.CallCenter.GUI.WinApp
                             }
                         }
                     }
-                    catch { }
+                    catch
+                    {
+                        MessageBox.Show("ไม่สามารถเปิดข้อมูลการแจ้งเหตุได้ กรุณารับแจ้งใหม่อีกครั้ง", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
                 }
             }
         }

@@ -269,6 +269,20 @@ namespace EvdaTra.CallCenter.GUI.WinApp.Tests
 		}
 
 		[Fact]
+		public void StampedTimeIsSavedWhenTheTimeBeforeItIsBlank()
+		{
+			FormDocument doc = NewCall();
+			string stamped = _program.Run(() =>
+			{
+				ProgramFixture.Call(doc, "btnSendVehicle_Click", doc, EventArgs.Empty);
+				ProgramFixture.Call(doc, "btnD2_1_6_Click", doc, EventArgs.Empty);
+				return ProgramFixture.Field<MaskedTextBox>(doc, "txtA2_1_6").Text;
+			});
+
+			Assert.Equal(stamped, new ObjDispatch("", DispatchOf(doc).DispatchID).A2_1_6);
+		}
+
+		[Fact]
 		public void CbdPickOfASeededCodeSavesTheIdcAndOpensThePreArrivalInstructionInItsColour()
 		{
 			FormDocument doc = NewCall();
@@ -397,17 +411,22 @@ namespace EvdaTra.CallCenter.GUI.WinApp.Tests
 			Assert.Equal("", _program.Run(() => EventOf(OpenDocument()).Lat + EventOf(OpenDocument()).Lng));
 		}
 
-		[Fact]
-		public void CallAcceptedInTheWebMapOpensADocumentForIt()
+		/// <summary>Accepts the call in the map page, which sets its cookie from another process (the README's command).</summary>
+		private void AcceptInTheMap(string requestID)
 		{
-			// Set as the map page would, from another process (the README's command).
 			string mapUrl = ProgramFixture.Field<string>(GlobalAccess.frmMap, "_strUri_Map");
 			string lib = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "libwininet.so");
 			using (System.Diagnostics.Process python = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("python3",
-				"-c \"import ctypes; ctypes.CDLL('" + lib + "').InternetSetCookie(b'" + mapUrl + "', b'emscallcenter', b'2401002')\"") { UseShellExecute = false }))
+				"-c \"import ctypes; ctypes.CDLL('" + lib + "').InternetSetCookie(b'" + mapUrl + "', b'emscallcenter', b'" + requestID + "')\"") { UseShellExecute = false }))
 				python.WaitForExit();
 
 			_program.Run(() => ProgramFixture.Call(GlobalAccess.frmMap, "timChkCookie_Tick", GlobalAccess.frmMap, EventArgs.Empty));
+		}
+
+		[Fact]
+		public void CallAcceptedInTheWebMapOpensADocumentForIt()
+		{
+			AcceptInTheMap("2401002");
 			Assert.Equal("0833333333", _program.Run(() => _program.Main.ReqPHONE));
 
 			_program.WaitFor(() => OpenDocument() != null && EventOf(OpenDocument()).WS_REQ_ID == "2401002");
@@ -423,6 +442,10 @@ namespace EvdaTra.CallCenter.GUI.WinApp.Tests
 			// Without its buttons: each sets a flag that the next ring acts on.
 			_program.Run(() => GlobalAccess.frmInComingCall.Close());
 			Assert.Equal("2401002 13.7770", stored.WS_REQ_ID + " " + stored.Lat);
+
+			// A call the server does not know is reported, not dropped.
+			AcceptInTheMap("2409999");
+			Assert.Contains("ไม่สามารถเปิดข้อมูลการแจ้งเหตุได้ กรุณารับแจ้งใหม่อีกครั้ง", _program.Messages);
 		}
 
 		[Fact]
