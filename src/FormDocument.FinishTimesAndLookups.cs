@@ -376,8 +376,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
 			}
 			catch(Exception ex)
 			{
-				_objDispatch.A2_1_4 = txtA2_1_4.Text;
-				SaveDispatchData();
+				txtA2_1_4_Validated(sender, e);
 			}
 		}
 
@@ -406,8 +405,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
 			}
 			catch(Exception ex)
 			{
-				_objDispatch.A2_1_6 = txtA2_1_6.Text;
-				SaveDispatchData();
+				txtA2_1_6_Validated(sender, e);
 			}
 		}
 
@@ -429,8 +427,7 @@ namespace EvdaTra.CallCenter.GUI.WinApp
 			}
 			catch(Exception ex)
 			{
-				_objDispatch.A2_1_7 = txtA2_1_7.Text;
-				SaveDispatchData();
+				txtA2_1_7_Validated(sender, e);
 			}
 		}
 
